@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Validators;
+
+namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices.Validators
+{
+    public class VfcFaultIndicationsValidator : BaseValidator
+    {
+        private readonly SingleValueValidator singleValueValidator = new SingleValueValidator();
+
+        /// <summary>
+        /// Returns true only when every indication's Code passes the five-digit check. Messages are
+        /// labelled "Code" without a line number.
+        /// </summary>
+        public bool Validate(IEnumerable<VfcFaultIndication> vfcCodes, Collection<string> accumulatedErrorMessages, bool accumulateErrors)
+        {
+            var failed = false;
+            var failedCodeLine = 0;
+            CheckErrorMessagesList(accumulatedErrorMessages, accumulateErrors);
+
+            foreach (var temp in vfcCodes)
+            {
+                failedCodeLine = failedCodeLine + 1;
+
+                if (!singleValueValidator.ValidateSingleValue("[0-9]{5}", temp.Code, "Code", accumulatedErrorMessages, accumulateErrors))
+                {
+                    failed = true;
+                }
+            }
+
+            return !failed;
+        }
+
+
+    }
+}

@@ -1,0 +1,178 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Api
+{
+	[GeneratedCode("System.Xml", "4.0.30319.18058")]
+	[Serializable]
+	[XmlType(Namespace = "http://air.melratia.ixvivan.com/commercial/v2", TypeName = "")]
+	[SoapType(Namespace = "http://air.melratia.ixvivan.com/commercial/v2", TypeName = "")]
+	[XmlRoot(Namespace = "http://air.melratia.ixvivan.com/commercial/v2", ElementName = "maintenanceScheduleServiceDueRequest")]
+	public class MaintenanceScheduleServiceDueRequest
+	{
+		private ChassisNumber _vehicleIdentification;
+
+		private string _maintenanceScheduleId;
+
+		private List<string> _selectedOptionalEquipmentAndAccessoriesIds;
+
+		private List<string> _selectedRangeOfApplicationIds;
+
+		private DateTime? _handOverDate;
+
+		private bool _handOverDateSpecified;
+
+		private ServiceData _serviceToday;
+
+		private ServiceData _serviceLast;
+
+		private ServiceData _servicePlanned;
+
+		private List<ServicePositionSelection> _selectedServicePositions;
+
+		[XmlElement(ElementName = "vehicleIdentification", Namespace = "http://air.melratia.ixvivan.com/commercial/v2")]
+		[SoapElement(ElementName = "vehicleIdentification")]
+		public ChassisNumber VehicleIdentification
+		{
+			get
+			{
+				return _vehicleIdentification;
+			}
+			set
+			{
+				_vehicleIdentification = value;
+			}
+		}
+
+		[XmlElement(ElementName = "maintenanceScheduleId", Namespace = "http://air.melratia.ixvivan.com/commercial/v2")]
+		[SoapElement(ElementName = "maintenanceScheduleId")]
+		public string MaintenanceScheduleId
+		{
+			get
+			{
+				return _maintenanceScheduleId;
+			}
+			set
+			{
+				_maintenanceScheduleId = value;
+			}
+		}
+
+		[XmlElement(ElementName = "selectedOptionalEquipmentAndAccessoriesIds", Namespace = "http://air.melratia.ixvivan.com/commercial/v2")]
+		[SoapElement(ElementName = "selectedOptionalEquipmentAndAccessoriesIds")]
+		public List<string> SelectedOptionalEquipmentAndAccessoriesIds
+		{
+			get
+			{
+				return _selectedOptionalEquipmentAndAccessoriesIds;
+			}
+			set
+			{
+				_selectedOptionalEquipmentAndAccessoriesIds = value;
+			}
+		}
+
+		[XmlElement(ElementName = "selectedRangeOfApplicationIds", Namespace = "http://air.melratia.ixvivan.com/commercial/v2")]
+		[SoapElement(ElementName = "selectedRangeOfApplicationIds")]
+		public List<string> SelectedRangeOfApplicationIds
+		{
+			get
+			{
+				return _selectedRangeOfApplicationIds;
+			}
+			set
+			{
+				_selectedRangeOfApplicationIds = value;
+			}
+		}
+
+		[XmlElement(ElementName = "handOverDate", Namespace = "http://air.melratia.ixvivan.com/commercial/v2")]
+		[SoapElement(ElementName = "handOverDate")]
+		public DateTime HandOverDate
+		{
+			get
+			{
+				return _handOverDate.GetValueOrDefault();
+			}
+			set
+			{
+				_handOverDate = value;
+				_handOverDateSpecified = true;
+			}
+		}
+
+		[XmlIgnore]
+		[SoapIgnore]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public bool HandOverDateSpecified
+		{
+			get
+			{
+				return _handOverDateSpecified;
+			}
+			set
+			{
+				_handOverDateSpecified = value;
+			}
+		}
+
+		[XmlElement(ElementName = "serviceToday", Namespace = "http://air.melratia.ixvivan.com/commercial/v2")]
+		[SoapElement(ElementName = "serviceToday")]
+		public ServiceData ServiceToday
+		{
+			get
+			{
+				return _serviceToday;
+			}
+			set
+			{
+				_serviceToday = value;
+			}
+		}
+
+		[XmlElement(ElementName = "serviceLast", Namespace = "http://air.melratia.ixvivan.com/commercial/v2")]
+		[SoapElement(ElementName = "serviceLast")]
+		public ServiceData ServiceLast
+		{
+			get
+			{
+				return _serviceLast;
+			}
+			set
+			{
+				_serviceLast = value;
+			}
+		}
+
+		[XmlElement(ElementName = "servicePlanned", Namespace = "http://air.melratia.ixvivan.com/commercial/v2")]
+		[SoapElement(ElementName = "servicePlanned")]
+		public ServiceData ServicePlanned
+		{
+			get
+			{
+				return _servicePlanned;
+			}
+			set
+			{
+				_servicePlanned = value;
+			}
+		}
+
+		[XmlElement(ElementName = "selectedServicePositions", Namespace = "http://air.melratia.ixvivan.com/commercial/v2")]
+		[SoapElement(ElementName = "selectedServicePositions")]
+		public List<ServicePositionSelection> SelectedServicePositions
+		{
+			get
+			{
+				return _selectedServicePositions;
+			}
+			set
+			{
+				_selectedServicePositions = value;
+			}
+		}
+	}
+}

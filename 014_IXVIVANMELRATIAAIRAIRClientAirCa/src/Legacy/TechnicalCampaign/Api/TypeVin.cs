@@ -1,0 +1,42 @@
+#pragma warning disable 1591
+
+namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Legacy.TechnicalCampaign.Api 
+{
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18058")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute("typeVin", Namespace="http://www.ixvivan.com/score/scoreCommonBasicTypes/v01.00.00")]
+    [System.Xml.Serialization.SoapTypeAttribute("typeVin", Namespace="http://www.ixvivan.com/score/scoreCommonBasicTypes/v01.00.00")]
+    public class TypeVin : TypeChassisNumber {
+        
+        private TypeInputIndicator _inputIndicator;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="inputIndicator")]
+        [System.Xml.Serialization.SoapAttributeAttribute(AttributeName="inputIndicator")]
+        public TypeInputIndicator InputIndicator {
+            get {
+                return this._inputIndicator;
+            }
+            set {
+                this._inputIndicator = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.Xml.Serialization.SoapIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public bool InputIndicatorSpecified {
+            get {
+                return (this._inputIndicator != TypeInputIndicator.NULL);
+            }
+            set {
+                if ((value == false)) {
+                    this._inputIndicator = TypeInputIndicator.NULL;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

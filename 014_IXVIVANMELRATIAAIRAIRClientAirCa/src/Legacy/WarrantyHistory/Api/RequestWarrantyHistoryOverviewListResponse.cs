@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Legacy.WarrantyHistory.Api
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18058")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "", Namespace = "http://www.ixvivan.com/SAM")]
+    [System.Xml.Serialization.SoapTypeAttribute(TypeName = "", Namespace = "http://www.ixvivan.com/SAM")]
+    [System.Xml.Serialization.XmlRootAttribute("requestWarrantyHistoryOverviewListResponse", Namespace = "http://www.ixvivan.com/SAM")]
+    public class RequestWarrantyHistoryOverviewListResponse
+    {
+        private string _refSchema;
+
+        private string _version;
+
+        private TypeError _error;
+
+        private System.Collections.Generic.List<TypeClaimHeader> _claimList;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "refSchema")]
+        [System.Xml.Serialization.SoapAttributeAttribute(AttributeName = "refSchema")]
+        public string RefSchema
+        {
+            get { return _refSchema; }
+            set { _refSchema = value; }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "version")]
+        [System.Xml.Serialization.SoapAttributeAttribute(AttributeName = "version")]
+        public string Version
+        {
+            get { return _version; }
+            set { _version = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("error", Namespace = "http://www.ixvivan.com/SAM")]
+        [System.Xml.Serialization.SoapElementAttribute("error")]
+        public TypeError Error
+        {
+            get { return _error; }
+            set { _error = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("claimList", Namespace = "http://www.ixvivan.com/SAM")]
+        [System.Xml.Serialization.SoapElementAttribute("claimList")]
+        public System.Collections.Generic.List<TypeClaimHeader> ClaimList
+        {
+            get { return _claimList; }
+            set { _claimList = value; }
+        }
+    }
+}

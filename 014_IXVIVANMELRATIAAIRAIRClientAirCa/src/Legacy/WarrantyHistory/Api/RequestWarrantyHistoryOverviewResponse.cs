@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Legacy.WarrantyHistory.Api
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18058")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "", Namespace = "http://www.ixvivan.com/SAM")]
+    [System.Xml.Serialization.SoapTypeAttribute(TypeName = "", Namespace = "http://www.ixvivan.com/SAM")]
+    [System.Xml.Serialization.XmlRootAttribute("requestWarrantyHistoryOverviewResponse", Namespace = "http://www.ixvivan.com/SAM")]
+    public class RequestWarrantyHistoryOverviewResponse
+    {
+        private string _refSchema;
+
+        private string _version;
+
+        private System.Collections.Generic.List<TypeClaimHeader> _claimHeader;
+
+        private TypeError _error;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "refSchema")]
+        [System.Xml.Serialization.SoapAttributeAttribute(AttributeName = "refSchema")]
+        public string RefSchema
+        {
+            get { return _refSchema; }
+            set { _refSchema = value; }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "version")]
+        [System.Xml.Serialization.SoapAttributeAttribute(AttributeName = "version")]
+        public string Version
+        {
+            get { return _version; }
+            set { _version = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("claimHeader", Namespace = "http://www.ixvivan.com/SAM")]
+        [System.Xml.Serialization.SoapElementAttribute("claimHeader")]
+        public System.Collections.Generic.List<TypeClaimHeader> ClaimHeader
+        {
+            get { return _claimHeader; }
+            set { _claimHeader = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("error", Namespace = "http://www.ixvivan.com/SAM")]
+        [System.Xml.Serialization.SoapElementAttribute("error")]
+        public TypeError Error
+        {
+            get { return _error; }
+            set { _error = value; }
+        }
+    }
+}

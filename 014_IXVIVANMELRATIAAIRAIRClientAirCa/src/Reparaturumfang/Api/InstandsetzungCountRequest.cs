@@ -1,0 +1,57 @@
+namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Reparaturumfang.Api {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    public partial class InstandsetzungCountRequest {
+        
+        private string vinField;
+        
+        private string iap_guidField;
+        
+        private string languageField;
+        
+        private string[] dcsField;
+        
+        public string vin {
+            get {
+                return this.vinField;
+            }
+            set {
+                this.vinField = value;
+            }
+        }
+        
+        public string iap_guid {
+            get {
+                return this.iap_guidField;
+            }
+            set {
+                this.iap_guidField = value;
+            }
+        }
+        
+        public string language {
+            get {
+                return this.languageField;
+            }
+            set {
+                this.languageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dcs")]
+        public string[] dcs {
+            get {
+                return this.dcsField;
+            }
+            set {
+                this.dcsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Reparaturumfang.Api {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    public partial class InstandsetzungTeileClearingResponse {
+        
+        private bool hasTeileclearingField;
+        
+        public bool hasTeileclearing {
+            get {
+                return this.hasTeileclearingField;
+            }
+            set {
+                this.hasTeileclearingField = value;
+            }
+        }
+    }
+}
