@@ -8,7 +8,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
         /// <summary>
         /// Returns the same dict for chaining. dict must not be null.
         /// </summary>
-        public static IDictionary<TKey, TValue> AddOrUpdateDictionaryEntry<TKey, TValue>(IDictionary<TKey, TValue> dict, TKey key, TValue value)
+        public static IDictionary<TKey, TValue> AddOrUpdateDictionaryEntry<TKey, TValue>(this IDictionary<TKey, TValue> dict, TKey key, TValue value)
         {
             if (dict.ContainsKey(key))
             {
@@ -23,7 +23,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
         /// The pair is skipped when the key or value is null. Value types are never null, so they
         /// are always added.
         /// </summary>
-        public static IDictionary<TKey, TValue> AddNotNull<TKey, TValue>(IDictionary<TKey, TValue> dict, TKey key, TValue value)
+        public static IDictionary<TKey, TValue> AddNotNull<TKey, TValue>(this IDictionary<TKey, TValue> dict, TKey key, TValue value)
         {
             if (key != null && value != null)
             {

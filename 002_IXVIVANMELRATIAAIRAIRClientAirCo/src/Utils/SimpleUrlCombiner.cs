@@ -12,7 +12,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
             return string.Format(CultureInfo.InvariantCulture, "{0}/{1}", prefix.TrimEnd('/'), suffix.TrimStart('/'));
         }
 
-        public static string CombineUriWithAppendix(Uri uri, string appendix)
+        public static string CombineUriWithAppendix(this Uri uri, string appendix)
         {
             return Combine(uri.ToString(), appendix);
         }
