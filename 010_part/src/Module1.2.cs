@@ -16,7 +16,7 @@ internal partial class Module1
         // The integration set is embedded at offset 24, and the consistency set handle sits at
         // offset 32.
         kmmFreeIntegrationSet((kmmIntegrationSetTag*)((byte*)pEcu + 24));
-        kmmFreeConsistencySet(*(int*)((byte*)pEcu + 32));
+        kmmFreeConsistencySet(*(kmmConsistencySetTag**)((byte*)pEcu + 32));
     }
 
     internal static unsafe int kmmGetEcuTopFlag(
@@ -1067,7 +1067,7 @@ internal partial class Module1
     {
         if (pEntry != null)
         {
-            kmmFreeAtsTypeSaLa(*(int*)((byte*)pEntry + 4));
+            kmmFreeAtsTypeSaLa(*(kmmAtsTypeSaLaTag**)((byte*)pEntry + 4));
             free((void*)pEntry);
         }
     }
@@ -1083,7 +1083,7 @@ internal partial class Module1
                 // The next pointer is read before the entry is freed, since it cannot be read
                 // afterwards.
                 next = *(kmmMkpRuleTag**)((byte*)pListAnchor + 8);
-                kmmFreeAtsTypeSaLa(*(int*)((byte*)pListAnchor + 4));
+                kmmFreeAtsTypeSaLa(*(kmmAtsTypeSaLaTag**)((byte*)pListAnchor + 4));
                 free((void*)pListAnchor);
                 pListAnchor = next;
             }
@@ -1112,7 +1112,7 @@ internal partial class Module1
         kmmMkpRuleTag* rule = *(kmmMkpRuleTag**)((byte*)pKb + 1064);
         while (rule != null)
         {
-            if (kmmDoesTypeSaLaMatchOrder(pKb, *(int*)((byte*)rule + 4), pOrder) != 0)
+            if (kmmDoesTypeSaLaMatchOrder(pKb, *(kmmAtsTypeSaLaTag**)((byte*)rule + 4), pOrder) != 0)
             {
                 return rule;
             }

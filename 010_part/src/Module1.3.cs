@@ -601,7 +601,7 @@ unsafe partial class Module1
         {
             return 0;
         }
-        entryCount = pTypeSaLa->numberOfEntries;
+        entryCount = pTypeSaLa->nSaCount;
         if (entryCount != 0)
         {
             // Entries start at byte 16 of the rule and are scanned from last to first. The top two

@@ -17,7 +17,7 @@ internal partial class Module1 {
         if (pDiagAddrVec != null)
         {
             bool found = false;
-            int count = pDiagAddrVec->nCount;
+            int count = pDiagAddrVec->numberOfDas;
             for (int i = 0; i < count; i++)
             {
                 if (pDiagAddrVec->aDiagAddr[i] == da)
@@ -36,7 +36,7 @@ internal partial class Module1 {
         if (pZbNrVec != null)
         {
             bool found = false;
-            int count = pZbNrVec->nCount;
+            int count = pZbNrVec->numberOfZbs;
             for (int i = 0; i < count; i++)
             {
                 if (pZbNrVec->aZbNr[i] == zbNr)
