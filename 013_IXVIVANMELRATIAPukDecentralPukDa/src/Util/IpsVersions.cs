@@ -1,5 +1,4 @@
 using System;
-using IXVIVAN.MELRATIA.Puk.Decentral.Common.Extensions;
 
 
 
