@@ -5,19 +5,27 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils {
   /// </summary>
   public enum AirEventType {
     Technical,
-    Functional
+    Functional,
+    Information,
+    Error
   }
 
   public enum AirEventCategory {
     Availability,
     Heartbeat,
     VersionConflict,
-    Other
+    Other,
+    None,
+    Repair,
+    Communication
   }
 
   public enum AirEventSource {
     Application,
     Middleware,
-    Infrastructure
+    Infrastructure,
+    AirClient,
+    Client,
+    Server
   }
 }

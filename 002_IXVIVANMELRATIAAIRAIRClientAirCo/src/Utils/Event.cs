@@ -7,7 +7,8 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils {
     Starting,
     Running,
     Stopping,
-    Stopped
+    Stopped,
+    Enabled
   };
 
   public enum PathType {
@@ -458,9 +459,63 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils {
     FeatureTogglzLoaded,
 
     /// <summary>
-    /// This last member is numbered implicitly like those before it, so appending after it keeps
+    /// This member (once the last) is numbered implicitly like those before it, so appending after it keeps
     /// every existing ID.
     /// </summary>
-    UnexpectedErrorPrintingServiceCaseReport
+    UnexpectedErrorPrintingServiceCaseReport,
+
+    BACALLSERVICEREQUEST,
+
+    BACALLSERVICERESPONSE,
+
+    BACALLSERVICEBADREQUESTEXCEPTION,
+
+    BACALLSERVICEUNAUTHORIZEDEXCEPTION,
+
+    BACALLSERVICEFORBIDDENEXCEPTION,
+
+    BACALLSERVICENOTFOUNDEXCEPTION,
+
+    BACALLSERVICEINTERNALSERVERERROREXCEPTION,
+
+    BACALLSERVICEBADGATEWAYEXCEPTION,
+
+    BACALLSERVICESERVICEUNAVAILABLEEXCEPTION,
+
+    BACALLSERVICEGENERICARGUMENTEXCEPTION,
+
+    AirRestPostRequest,
+
+    AirRestPostRequestFailed,
+
+    AirRestGetRequest,
+
+    AirServerCallNotSupported,
+
+    CallingLegacyPostServiceRequest,
+
+    CallingLegacyPostServiceResponse,
+
+    ELECTRONIC_MAINTENANCE_HISTORY_NO_POSITIONS_EXCEPTION,
+
+    AIR_CALLING_FOR_WRONG_PARTNER_COMBINATION,
+
+    InstandsetzungCountRequest,
+
+    InstandsetzungCountResponse,
+
+    TeileClearingRelevantRequest,
+
+    TeileClearingRelevantResponse,
+
+    VfcFehlerortForMassnahmeRequest,
+
+    VfcFehlerortForMassnahmeResponse,
+
+    ShowBupListByFaultCodesFailed,
+
+    IsTeileclearingRelevantFailed,
+
+    VFC_FehlerorteFailed
   }
 }

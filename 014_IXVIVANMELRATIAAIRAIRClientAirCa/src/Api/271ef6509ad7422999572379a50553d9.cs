@@ -40,6 +40,10 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Api
 		[XmlEnum("n")] [SoapEnum("n")] N,
 
 		[XmlEnum("z")] [SoapEnum("z")] Z,
+
+		[XmlEnum("none")] [SoapEnum("none")] None,
+
+		[XmlEnum("png")] [SoapEnum("png")] Png,
 	}
 
 	#endregion

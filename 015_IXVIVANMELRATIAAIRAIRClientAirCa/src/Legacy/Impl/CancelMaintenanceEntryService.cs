@@ -1,5 +1,5 @@
 using IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common;
-using MaintenanceHistory = IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Legacy.MaintenanceHistory;
+using MaintenanceHistoryNs = IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Legacy.MaintenanceHistory;
 using IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Authentication;
 
 namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Legacy.Impl
@@ -8,7 +8,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Legacy.Impl
     /// Cancels a maintenance history entry. Unlike the history and key calls, there is no dealer
     /// check and no dealer data is written.
     /// </summary>
-    internal class CancelMaintenanceEntryService : BasicLegacyService<MaintenanceHistory.Api.CancelMaintenanceEntry, MaintenanceHistory.Api.CancelMaintenanceEntryResponse>
+    internal class CancelMaintenanceEntryService : BasicLegacyService<MaintenanceHistoryNs.Api.CancelMaintenanceEntry, MaintenanceHistoryNs.Api.CancelMaintenanceEntryResponse>
     {
         private const string RESOURCE_PATH = "legacy/v2/cancelMaintenanceEntry";
         /// <summary>
@@ -17,18 +17,18 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Legacy.Impl
         /// </summary>
         private const string SERVICE_NAME = "cancelMaintenanceHistory";
 
-        internal CancelMaintenanceEntryService(IAirRestClient airRestClient, IAuthentication authentication, MaintenanceHistory.Api.CancelMaintenanceEntry dto) : base(airRestClient, authentication, dto)
+        internal CancelMaintenanceEntryService(IAirRestClient airRestClient, IAuthentication authentication, MaintenanceHistoryNs.Api.CancelMaintenanceEntry dto) : base(airRestClient, authentication, dto)
         {
             // This runs after the base constructor, so any SchemaRef the caller set is replaced
             // with maintenanceHistory 01.01.01.
-            dto.SchemaRef = new MaintenanceHistory.Api.TypeSchemaVersionReference
+            dto.SchemaRef = new MaintenanceHistoryNs.Api.TypeSchemaVersionReference
             {
                 RefSchema = "maintenanceHistory",
                 Version = "01.01.01"
             };
         }
 
-        internal MaintenanceHistory.Api.CancelMaintenanceEntryResponse CancelMaintenanceEntry()
+        internal MaintenanceHistoryNs.Api.CancelMaintenanceEntryResponse CancelMaintenanceEntry()
         {
             return DoRequest();
         }
@@ -45,7 +45,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Legacy.Impl
         {
             return SERVICE_NAME;
         }
-        internal override void SetDealercodeinformation(MaintenanceHistory.Api.CancelMaintenanceEntry dto, IAuthentication auth)
+        internal override void SetDealercodeinformation(MaintenanceHistoryNs.Api.CancelMaintenanceEntry dto, IAuthentication auth)
         {
             // This called Service does not have DealerInformation set.
         }

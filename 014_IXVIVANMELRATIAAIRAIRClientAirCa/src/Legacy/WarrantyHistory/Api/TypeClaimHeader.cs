@@ -63,7 +63,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Legacy.WarrantyHistory.
         {
             get
             {
-                return TypeClaimStatus.UNDEFINED != SynchronizedStatus;
+                return TypeClaimStatus.NULL != SynchronizedStatus;
             }
         }
 
