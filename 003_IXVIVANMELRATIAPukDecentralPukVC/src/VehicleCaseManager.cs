@@ -5,7 +5,7 @@ using System.Linq;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http;
-using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.VehicleCaseUploader;
+using static IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.VehicleCaseUploader;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Configuration;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.DataAccess;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Exceptions;
@@ -301,9 +301,9 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib
             {
                 // Try a call to PUK-S
                 QueryPukVersion();
-                // A successful version query serves as the reachability probe. Paused is reported
+                // A successful version query serves as the reachability probe. Blocked is reported
                 // only when the server answered and uploads are stopped.
-                return Uploader.IsStopped ? IpsOnlineState.Paused : IpsOnlineState.Online;
+                return Uploader.IsStopped ? IpsOnlineState.Blocked : IpsOnlineState.Online;
             }
             catch (PukVCException)
             {

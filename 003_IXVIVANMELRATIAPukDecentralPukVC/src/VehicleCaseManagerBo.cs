@@ -19,6 +19,10 @@ using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories;
 using IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData;
 using IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.Filtering;
 using IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.Sorting;
+using PukCaseInfo = IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.DataObjects.PukCaseInfo;
+using VehicleCase = IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.DataObjects.VehicleCase;
+using VehicleCaseFile = IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.DataObjects.VehicleCaseFile;
+using VehicleIdentificationNumber = IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.DataObjects.VehicleIdentificationNumber;
 
 namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib
 {
@@ -270,7 +274,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib
         }
 
         /// <summary>
-        /// The default descriptor is TIMESTAMP descending. With no descriptor, or an empty field
+        /// The default descriptor is LastModified descending. With no descriptor, or an empty field
         /// name, the list is sorted newest first. Otherwise the requested property is the primary
         /// key and the timestamp, newest first, breaks ties. For example, sorting by a name field
         /// ascending puts two cases with the same name in order with the later timestamp first.
@@ -278,7 +282,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib
         private ICollection<BaseVehicleCase> Sort(List<BaseVehicleCase> list, VehicleCaseSortDescriptor sortDescriptor)
         {
             Type listType = typeof (BaseVehicleCase);
-            const FilterField filterFieldTimeStamp = FilterField.TIMESTAMP;
+            const FilterField filterFieldTimeStamp = FilterField.LastModified;
             var defaultSortDescriptor = new VehicleCaseSortDescriptor(filterFieldTimeStamp, true);
             VehicleCaseSortDescriptor descriptor = sortDescriptor;
             // Sort keys are read by reflection. A field name must match a public property of

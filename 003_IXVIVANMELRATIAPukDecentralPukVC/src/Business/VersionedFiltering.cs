@@ -1,12 +1,33 @@
 using System.Collections.ObjectModel;
 using System.Linq;
-using IXVIVAN.MELRATIA.Puk.Decentral.BasicData.Extensions;
+using IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Util;
 using IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.Filtering;
 
 namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business
 {
     public static class VersionedFiltering
     {
+        /// <summary>
+        /// Fields an IPS older than 11.6 does not know; filters on them are left out of the
+        /// request to such an IPS.
+        /// </summary>
+        private static readonly FilterField[] FieldsSince11600 =
+        {
+            FilterField.Flexfield, FilterField.VehicleCommunication, FilterField.TransferState,
+            FilterField.StartDate, FilterField.DateOfFastaRead, FilterField.DistanceOfFastaRead
+        };
+
+        /// <summary>
+        /// Adapts the filter to what the IPS of the given version understands. An unknown version
+        /// keeps the filter as it is.
+        /// </summary>
+        public static VehicleCaseFilter FilterForIPSVersion(VehicleCaseFilter filter, System.Version ipsVersion)
+        {
+            if (filter == null || ipsVersion == null || ipsVersion >= IpsVersions.Version11600)
+                return filter;
+            return ReplaceFilter(filter, FieldsSince11600, null);
+        }
+
         /// <summary>
         /// Builds a new tree in which every field filter whose FilterField is in fieldsToReplace
         /// becomes replaceFilter. Other leaves and unknown node types are returned unchanged.
@@ -41,7 +62,8 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business
 
 
                 case VehicleCaseNotFilter cNotFilter:
-                    return ReplaceFilter(cNotFilter.Filter, fieldsToReplace, replaceFilter);
+                    VehicleCaseFilter notResult = ReplaceFilter(cNotFilter.Filter, fieldsToReplace, replaceFilter);
+                    return notResult == null ? null : new VehicleCaseNotFilter(notResult);
 
 
                 case VehicleCaseFieldFilter cFieldFilter:

@@ -14,9 +14,10 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
     internal class VehicleCaseIpsFactories
     {
         /// <summary>
-        /// Expects vehicleCase with non-null VehicleData and VehicleCaseFiles, because both are
-        /// read without a null check. Work state and identification stay null when absent, and also
-        /// when their values have no counterpart in the exchange model.
+        /// Expects vehicleCase with non-null VehicleCaseFiles, which are read without a null check.
+        /// Missing VehicleData stays null, so the validator refuses the case. Work state and
+        /// identification stay null when absent, and also when their values have no counterpart in
+        /// the exchange model.
         /// </summary>
         internal static VehicleCase CreateVehicleCase(DataObjects.VehicleCase vehicleCase)
         {
@@ -33,15 +34,15 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
                 IstaCaseId          = vehicleCase.VehicleCaseId.ToString(),
                 LastModified        = vehicleCase.LastModified,
                 VehicleCaseFilesList= CreateVehicleCaseFiles(vehicleCase.VehicleCaseFiles),
-                VehicleData         = CreateVehicleData(vehicleCase, vehicleCase.VehicleData),
+                VehicleData         = vehicleCase.VehicleData == null ? null : CreateVehicleData(vehicleCase, vehicleCase.VehicleData),
                 WorkState           = vehicleCase.WorkState == null ? (WorkState?) null : CreateWorkState((DataObjects.WorkState)vehicleCase.WorkState),
             };
             return result;
         }
 
         /// <summary>
-        /// Only Completed and New are mapped. Any other value returns null, so it looks the same as
-        /// a case with no work state.
+        /// Only Completed and FurtherActionNecessary are mapped. Any other value returns null, so it
+        /// looks the same as a case with no work state.
         /// </summary>
         private static WorkState? CreateWorkState(DataObjects.WorkState workState)
         {
@@ -49,8 +50,8 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
             {
                 case DataObjects.WorkState.Completed:
                     return VehicleCaseData.WorkState.Completed;
-                case DataObjects.WorkState.New:
-                    return VehicleCaseData.WorkState.New;
+                case DataObjects.WorkState.FurtherActionNecessary:
+                    return VehicleCaseData.WorkState.FurtherActionNecessary;
                 default:
                     return null;
             }
@@ -58,10 +59,10 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
 
         /// <summary>
         /// Takes the case as well as its vehicle data because read date, read distance, start date,
-        /// transfer state, communication and the flex field live on the case. A null Vin throws,
-        /// since the Vin is re-parsed from its string form. Missing optional equipment becomes an
-        /// empty collection, but missing electric engines stay null. Steering is sent as the enum
-        /// member name. The upholstery code fills both code and description. Model month and year
+        /// transfer state, communication and the flex field live on the case. A null Vin stays
+        /// null, so the validator refuses it; any other Vin is re-parsed from its string form.
+        /// Missing optional equipment becomes an empty collection, but missing electric engines stay
+        /// null. Steering is sent as the enum member name. The upholstery code fills both code and description. Model month and year
         /// widen to int?, so 7 stays 7 and null stays null.
         /// </summary>
         private static VehicleData CreateVehicleData(DataObjects.VehicleCase vehicleCase, DataObjects.VehicleData vehicleData)
@@ -110,7 +111,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
                 VehicleType         = CreateVehicleType(vehicleData.Prodart),
                 VehicleBaseVersion  = vehicleData.VehicleBaseVersion,
                 VehicleCommunication= vehicleCase.VehicleCommunication,
-                Vin                 = VehicleIdentificationNumber.Parse(vehicleData.Vin.ToString()),
+                Vin                 = vehicleData.Vin == null ? null : VehicleIdentificationNumber.Parse(vehicleData.Vin.ToString()),
             };
             return result;
         }
@@ -206,7 +207,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
         }
 
         /// <summary>
-        /// FbmTransferState is converted by member name rather than numeric value, with none passed
+        /// FbmTransferState is converted by member name rather than numeric value, with Unknown passed
         /// as the fallback. Renaming a member on either side changes the result.
         /// </summary>
         private static VehicleCaseFile CreateVehicleCaseFile(DataObjects.VehicleCaseFile f)
@@ -222,7 +223,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
                 LastModified = f.LastModified,
                 LastModifierUser = f.LastModifierUser,
                 LocalDataDirectory = f.LocalDataDirectory,
-                FbmTransferState = EnumUtils.GetEnumFromString(f.FbmTransferState.ToString(), VehicleCaseData.FbmTransferState.none),
+                FbmTransferState = EnumUtils.GetEnumFromString(f.FbmTransferState.ToString(), VehicleCaseData.FbmTransferState.Unknown),
                 IsSentToFBM = f.IsSentToFBM,
             };
         }
@@ -235,9 +236,9 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
             switch (value)
             {
                 case DataObjects.VehicleIdentifiedBy.IdentifiedByExternalVin:
-                    return VehicleCaseData.VehicleIdentifiedBy.identifiedByExternalVin;
+                    return VehicleCaseData.VehicleIdentifiedBy.IdentifiedByExternalVin;
                 case DataObjects.VehicleIdentifiedBy.IdentifiedByReadoutVin:
-                    return VehicleCaseData.VehicleIdentifiedBy.identifiedByReadoutVin;
+                    return VehicleCaseData.VehicleIdentifiedBy.IdentifiedByReadoutVin;
                 default:
                     return null;
             }
@@ -321,7 +322,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
         }
 
         /// <summary>
-        /// Ecu maps to the differently cased ECU. Any other value returns null.
+        /// Each type maps to the member of the same name. Any other value returns null.
         /// </summary>
         private static DtcFaultCodeType? CreateFaultCodeType(DataObjects.DtcFaultCodeType fct)
         {
@@ -330,7 +331,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
                 case DataObjects.DtcFaultCodeType.Accumulated:
                     return VehicleCaseData.DtcFaultCodeType.Accumulated;
                 case DataObjects.DtcFaultCodeType.Ecu:
-                    return VehicleCaseData.DtcFaultCodeType.ECU;
+                    return VehicleCaseData.DtcFaultCodeType.Ecu;
                 case DataObjects.DtcFaultCodeType.Virtual:
                     return VehicleCaseData.DtcFaultCodeType.Virtual;
                 default:

@@ -55,7 +55,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Compression
                 MaxBufferSize = int.MaxValue,
             };
 
-            return new CustomBinding(new HttpRequestPropertyBindingElement(), webEncoding, transport);
+            return new CustomBinding(new HttpRequestPropertyBindingElement(), new RawStreamMessageEncodingBindingElement(webEncoding), transport);
         }
 
         private static void SetMaxQuotas(WebMessageEncodingBindingElement element)

@@ -181,7 +181,16 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Compression
             public Message Request(Message message, TimeSpan timeout)
             {
                 MergeHttpRequestProperties(message);
-                return ToFaultIfFaultBody(this.inner.Request(message, timeout));
+                try
+                {
+                    return ToFaultIfFaultBody(this.inner.Request(message, timeout));
+                }
+                catch (System.Net.WebException ex) when (ex.Response == null)
+                {
+                    // Mono's transport lets a failed connection out as a bare WebException; WCF
+                    // reports it as an EndpointNotFoundException around that WebException.
+                    throw new EndpointNotFoundException(ex.Message, ex);
+                }
             }
 
             public IAsyncResult BeginRequest(Message message, AsyncCallback callback, object state)

@@ -1,4 +1,3 @@
-using IXVIVAN.MELRATIA.Puk.Decentral.PukBasicData.Diagnosis;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Configuration;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.DataAccess;
 using System.Collections.Generic;

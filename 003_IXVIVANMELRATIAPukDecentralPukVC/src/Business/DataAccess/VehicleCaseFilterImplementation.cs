@@ -5,7 +5,6 @@ using IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.Filtering;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Text.RegularExpressions;
-using IXVIVAN.MELRATIA.Puk.Decentral.BasicData.VehicleCase;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Exceptions;
 
 namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess

@@ -1,4 +1,3 @@
-using IXVIVAN.MELRATIA.Puk.Decentral.PukBasicData.Model;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.DataAccess;
 using IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData;
 using IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.Filtering;

@@ -59,6 +59,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Exceptions
         V518,
         V519,
         L208,
-        L227
+        L227,
+        P620
     }
 }

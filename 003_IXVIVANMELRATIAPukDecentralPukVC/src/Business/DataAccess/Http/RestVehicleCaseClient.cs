@@ -16,7 +16,6 @@ using IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Util;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Configuration;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Exceptions;
 using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Logging;
-using IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.DataObjects;
 using IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData;
 using IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.Filtering;
 using IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.RestInterface;
@@ -83,9 +82,19 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
                 GZipMessageEncodingElement.GetStreamingBinding(),
                 new EndpointAddress(servicesBaseAddress + "/stream"));
 
-            result.Endpoint.Behaviors.Add(new WebHttpBehavior());
+            result.Endpoint.Behaviors.Add(new RawStreamWebHttpBehavior());
 
-            return result.CreateChannel();
+            return OpenChannel(result.CreateChannel());
+        }
+
+        /// <summary>
+        /// Opens the channel before it is shared: Mono's WCF fails when two threads make the first
+        /// call on an unopened channel at once. Opening an HTTP channel sends nothing.
+        /// </summary>
+        private static T OpenChannel<T>(T channel)
+        {
+            ((ICommunicationObject)channel).Open();
+            return channel;
         }
 
         private static IVehicleCaseService CreateRestService(string servicesBaseAddress)
@@ -106,10 +115,14 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
             {
                 // This raises the serializer's object limit so that large cases with many files or
                 // DTCs can be deserialized.
-                description.Behaviors.Find<DataContractSerializerOperationBehavior>().MaxItemsInObjectGraph = int.MaxValue;
+                // Mono's WCF puts no serializer behavior into the description; there the
+                // serializer's own limit stays.
+                DataContractSerializerOperationBehavior serializerBehavior = description.Behaviors.Find<DataContractSerializerOperationBehavior>();
+                if (serializerBehavior != null)
+                    serializerBehavior.MaxItemsInObjectGraph = int.MaxValue;
             }
 
-            return channelFactory.CreateChannel();
+            return OpenChannel(channelFactory.CreateChannel());
         }
 
         internal void StoreVehicleCase(VehicleCaseContainer vehicleCaseContainer)
@@ -169,7 +182,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
         {
             CheckChannelAvailable();
 
-            IEnumerable<VehicleCaseListElement> listElements = this.GetVehicleCaseListElements(new VehicleCaseStringFieldFilter(FilterField.IstaCaseID, vehicleCase.IstaCaseId));
+            IEnumerable<VehicleCaseListElement> listElements = this.GetVehicleCaseListElements(new VehicleCaseStringFieldFilter(FilterField.VehicleCaseId, vehicleCase.IstaCaseId));
 
             // The merge only happens when the case already exists on the server; a new case keeps
             // its delivered list unchanged.
@@ -375,7 +388,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
                 }
 
                 // Access rights are set only after the file stream is closed.
-                File.SetAccessControl(localFilePath, FileUtils.CreateFileFullAccessRights());
+                GrantFullAccess(localFilePath);
                 vehicleCaseFileContainer.Add(new Uri(localFilePath));
             }
             catch (CommunicationException ex)
@@ -387,9 +400,24 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
                 {
                     // add empty file so there is no exception at loading a vehicle case
                     File.CreateText(couldNotLoadFilePath).Close();
-                    File.SetAccessControl(couldNotLoadFilePath, FileUtils.CreateFileFullAccessRights());
+                    GrantFullAccess(couldNotLoadFilePath);
                     vehicleCaseFileContainer.Add(new Uri(couldNotLoadFilePath));
                 }
+            }
+        }
+
+        /// <summary>
+        /// Gives every user full access to the file. Mono cannot set Windows access rules; there
+        /// the file keeps the rights it was created with.
+        /// </summary>
+        private static void GrantFullAccess(string path)
+        {
+            try
+            {
+                File.SetAccessControl(path, FileUtils.CreateFileFullAccessRights());
+            }
+            catch (PlatformNotSupportedException)
+            {
             }
         }
 

@@ -1,0 +1,7 @@
+namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.DataObjects
+{
+    public class ElectricEngine : Engine
+    {
+        public string Torque { get; set; } // Drehmoment
+    }
+}
