@@ -1,13 +1,12 @@
-using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Text.RegularExpressions;
-using IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils;
 
 namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Validators
 {
     public class CollectionValidator : BaseValidator
     {
+        private readonly SingleValueValidator singleValueValidator = new SingleValueValidator();
+
         public bool ValidateCollection(string regex, IEnumerable<string> values,
             string name, Collection<string> accumulatedErrorMessages, bool accumulateErrorMessages)
         {
@@ -15,16 +14,8 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Validators
             var valid = true;
             foreach (var value in values)
             {
-                if (!CollectionUtils.IsNullOrEmpty(value) && (!new Regex(regex).IsMatch(value)))
-                {
-                    var errorMessage = name + " '" + value + "' does not match to regular expression " + regex;
-                    if (!accumulateErrorMessages)
-                    {
-                        throw new FormatException(errorMessage);
-                    }
-                    accumulatedErrorMessages.Add(errorMessage);
-                    valid = false;
-                }
+                // Every value is checked, so each mismatch adds its own message when accumulating.
+                valid &= singleValueValidator.ValidateSingleValue(regex, value, name, accumulatedErrorMessages, accumulateErrorMessages);
             }
             return valid;
         }
