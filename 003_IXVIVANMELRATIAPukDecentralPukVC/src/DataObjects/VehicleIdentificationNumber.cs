@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Text.RegularExpressions;
 
 namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.DataObjects
 {
@@ -9,27 +8,18 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.DataObjects
     /// </summary>
     public class VehicleIdentificationNumber : IEquatable<VehicleIdentificationNumber>
     {
-        private const string Chars = "[0-9A-Z-[IOQ]]";
-
         public VehicleIdentificationNumber(string vinLongPrefix, string vinShort)
+            : this(new VehicleCaseData.VehicleIdentificationNumber(vinLongPrefix, vinShort))
         {
-            if (vinShort == null)
-            {
-                throw new ArgumentNullException("vinShort");
-            }
+        }
 
-            if (!Regex.IsMatch(vinShort, "^" + Chars + "{7}$"))
-            {
-                throw new ArgumentOutOfRangeException("vinShort", "VIN short must have exactly 7 characters.");
-            }
-
-            if (vinLongPrefix != null && !Regex.IsMatch(vinLongPrefix, "^" + Chars + "{10}$") && vinLongPrefix != "FILLER17II")
-            {
-                throw new ArgumentOutOfRangeException("vinLongPrefix", "Optional VIN long prefix must have exactly 10 characters if it is used.");
-            }
-
-            VinLongPrefix = vinLongPrefix;
-            VinShort = vinShort;
+        /// <summary>
+        ///   Takes the parts of a wire VIN, which holds the rules both forms share.
+        /// </summary>
+        private VehicleIdentificationNumber(VehicleCaseData.VehicleIdentificationNumber vin)
+        {
+            VinLongPrefix = vin.VinLongPrefix;
+            VinShort = vin.VinShort;
         }
 
         public string VinLongPrefix { get; }
@@ -43,22 +33,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.DataObjects
         /// </summary>
         public static VehicleIdentificationNumber Parse(string vin)
         {
-            if (vin == null)
-            {
-                throw new ArgumentNullException("vin");
-            }
-
-            if (Regex.IsMatch(vin, "^" + Chars + "{17}$") || Regex.IsMatch(vin, "^FILLER17II" + Chars + "{7}$"))
-            {
-                return new VehicleIdentificationNumber(vin.Substring(0, 10), vin.Substring(10));
-            }
-
-            if (Regex.IsMatch(vin, "^" + Chars + "{7}$"))
-            {
-                return new VehicleIdentificationNumber(null, vin);
-            }
-
-            throw new ArgumentOutOfRangeException("vin", string.Format(CultureInfo.InvariantCulture, "'{0}' is not a valid VIN; a VIN must have 17 or 7 characters.", vin));
+            return new VehicleIdentificationNumber(VehicleCaseData.VehicleIdentificationNumber.Parse(vin));
         }
 
         public bool Equals(VehicleIdentificationNumber other)
