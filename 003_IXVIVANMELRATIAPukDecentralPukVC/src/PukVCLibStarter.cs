@@ -12,7 +12,8 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib
     /// <summary>
     /// Starts the PukVCLib: reads the IPS addresses from the configuration, sets the request
     /// headers' application data, configures the background uploader, sends what the offline
-    /// cache holds, repeats that every AsyncTransferInterval and cleans up old cache entries.
+    /// cache holds, repeats that every AsyncTransferInterval and cleans up old cache entries
+    /// before it returns.
     /// </summary>
     public static class PukVCLibStarter
     {
@@ -51,7 +52,9 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib
                 VehicleCaseUploader.Uploader.TriggerSendFiles();
             }
 
-            VehicleCaseCleanup.StartCleanUpTask();
+            // The cleanup deletes empty case directories without the case lock, so it ends before
+            // the manager is handed out: a store would otherwise lose its new directory to it.
+            VehicleCaseCleanup.StartCleanUpTask().Wait();
             Log4NetWrapper.Instance.Log(EventID.P001);
             return new VehicleCaseManager(localClient, masterClient);
         }

@@ -17,25 +17,27 @@ namespace FscValidation.Tests
         [Fact]
         public void ClientTracker_OpenChannelStopsTheIdleTimerAndClosingTheLastReArmsIt()
         {
-            var tracker = new ClientTracker(300);
             var binding = new BasicHttpBinding();
             var channelDispatcher = new ChannelDispatcher(binding.BuildChannelListener<IReplyChannel>(new Uri("http://127.0.0.1:9/FscValidation")));
             var endpointDispatcher = new EndpointDispatcher(new EndpointAddress("http://127.0.0.1:9/FscValidation"), "IFscValidation", "http://tempuri.org/");
             channelDispatcher.Endpoints.Add(endpointDispatcher);
-            tracker.ApplyDispatchBehavior(null, endpointDispatcher);
-            var initializer = channelDispatcher.ChannelInitializers.Single();
             var factory = new ChannelFactory<IFscValidation>(binding, "http://127.0.0.1:9/FscValidation");
             var first = (IClientChannel)factory.CreateChannel();
             var second = (IClientChannel)factory.CreateChannel();
+
+            // The idle timer runs from the tracker's construction, so the channels open right after it.
+            var tracker = new ClientTracker(1000);
+            tracker.ApplyDispatchBehavior(null, endpointDispatcher);
+            var initializer = channelDispatcher.ChannelInitializers.Single();
             initializer.Initialize(first);
             initializer.Initialize(second);
 
             var idle = Task.Run(() => tracker.WaitForIdleTimeout());
-            Assert.False(idle.Wait(800));
+            Assert.False(idle.Wait(1500));
             first.Abort();
-            Assert.False(idle.Wait(800));
+            Assert.False(idle.Wait(1500));
             second.Abort();
-            Assert.True(idle.Wait(5000));
+            Assert.True(idle.Wait(10000));
         }
 
         [Fact]
