@@ -104,6 +104,7 @@ namespace IXVIVAN.BelviVex.FscValidation.Host
                 int timeout = 3600000; /* 1 hour */
                 if ((args.Length == 2) && !int.TryParse(args[1], out timeout))
                 {
+                    timeout = 3600000;
                     Logger.WarnFormat(CultureInfo.InvariantCulture, "Param value for 'idleTimeout' ('{0}') is invalid! Default value ({1}) will be used instead.", args[1], timeout);
                 }
 

@@ -13,7 +13,7 @@ internal partial class Module1 {
     internal static unsafe int kmmMatchFlashEcu(kmmFlashSortEcuFilterTag* filter, short da, int zbNr, int flashWay)
     {
         kmmDiagAddrVecTag* pDiagAddrVec = filter->pDiagAddrVec;
-        // A null vector puts no limit on that value. A vector with nCount 0 matches nothing.
+        // A null vector puts no limit on that value. A vector with a count of 0 (numberOfDas, numberOfZbs) matches nothing.
         if (pDiagAddrVec != null)
         {
             bool found = false;

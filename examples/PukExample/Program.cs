@@ -29,7 +29,7 @@ namespace PukExample
                 File.WriteAllText(Path.Combine(source, "report.txt"), "battery voltage 12.4 V");
                 var vin = VehicleIdentificationNumber.Parse("WBA12345678901234");
                 VehicleCase first = manager.CreateVehicleCase(vin, Guid.NewGuid());
-                first.VehicleData.Brand = "BMW";
+                first.VehicleData.Brand = "IXVIVAN";
                 first.AddVehicleCaseFile(source, "report.txt", "txt", "Measured values", Environment.UserName, DateTime.Now, FbmTransferState.Unknown, false);
                 VehicleCase second = manager.CreateVehicleCase(vin, Guid.NewGuid());
                 second.VehicleData.Brand = "MINI";
@@ -40,7 +40,7 @@ namespace PukExample
                 for (int i = 0; i < 200 && ips.CaseIds.Count() < 2; i++) Thread.Sleep(100);
                 Console.WriteLine("Cases on the IPS: " + ips.CaseIds.Count());
 
-                foreach (BaseVehicleCase found in manager.LoadBaseVehicleCases(new VehicleCaseStringFieldFilter(FilterField.Brand, "BM*"), null, onlyLocal: true))
+                foreach (BaseVehicleCase found in manager.LoadBaseVehicleCases(new VehicleCaseStringFieldFilter(FilterField.Brand, "IX*"), null, onlyLocal: true))
                     Console.WriteLine("Listed " + found.VehicleCaseId + " " + found.VehicleData.Brand + " (" + found.IpsTransferState + ")");
 
                 VehicleCase loaded = manager.LoadVehicleCase(first.VehicleCaseId);

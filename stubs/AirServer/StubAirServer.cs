@@ -61,7 +61,12 @@ namespace AirServer
                 try { context = _listener.GetContext(); }
                 catch (Exception) { return; }
                 try { Answer(context); }
-                catch (Exception e) { Send(context.Response, 500, Error(e.Message), "application/xml"); }
+                catch (Exception e)
+                {
+                    // The response may already be gone (Mono answers a POST without Content-Length with 411 itself).
+                    try { Send(context.Response, 500, Error(e.Message), "application/xml"); }
+                    catch (Exception) { }
+                }
             }
         }
 

@@ -24,7 +24,7 @@ namespace IXVIVAN.iLean.CommonServices.Services
         public IWebProxy Proxy { get; set; }
         public string Environment { get; private set; } = DefaultEnvironment;
         public DateTime LastTimeOnline { get; private set; } = DateTime.MinValue;
-        public NetworkCredential NetworkCredentials { get; private set; }
+        public NetworkCredential NetworkCredentials { get; private set; } = new NetworkCredential();
         public string MELRATIAProcessServicesURL => _usageRights?.ConfigurationBasic?.MelratiaProcessServicesLocator;
         public string MasterMELRATIAProcessServicesURL => _usageRights?.ConfigurationBasic?.MasterMelratiaProcessServicesLocator;
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices;
 using IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common.Impl;
+using IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.CommonServices;
 using IXVIVAN.iLean.CommonServices.Models;
 using IXVIVAN.iLean.CommonServices.Services;
 using Xunit;
@@ -89,7 +90,7 @@ namespace AirCallServices.Tests
         {
             foreach (var call in DealerCheckedCalls(Dealer))
             {
-                Assert.ThrowsAny<Exception>(call);
+                Assert.Throws<CommonServicesException>(call);
             }
             GrantDealer("99999");
             foreach (var call in DealerCheckedCalls(Dealer))
@@ -103,10 +104,9 @@ namespace AirCallServices.Tests
         public void EveryDealerCheckedCallIsAnsweredWhenGranted()
         {
             GrantDealer(Dealer);
-            foreach (var call in DealerCheckedCalls(Dealer))
-            {
-                Assert.NotNull(call());
-            }
+            var answers = DealerCheckedCalls(Dealer).Select(call => call()).ToList();
+            Assert.All(answers, Assert.NotNull);
+            Assert.Equal("car-1", ((Spoa.SpoaResponse)answers.Last()).UrlServicePackages);
         }
 
         [Fact]

@@ -192,12 +192,14 @@ namespace AirCommon.Tests
         {
             var auth = new IxvivanILeanAuthentication(new CommonServicesWrapper(CommonService.Instance));
             Assert.False(auth.IsLogOnPossible());
+            Assert.Equal("False", auth.FetchStatus()["Device registered:\t"]);
             Assert.Throws<CommonServicesException>(() => auth.IsBunoContainedInUsageRights("4711"));
             Assert.Equal(AirMelratiaAdminAuthState.InvalidCredentials, auth.AuthorizeMelratiaAdmin("admin", new System.Security.SecureString()));
 
             RegisterDevice();
             auth = new IxvivanILeanAuthentication(new CommonServicesWrapper(CommonService.Instance));
             Assert.True(auth.IsLogOnPossible());
+            Assert.Equal("True", auth.FetchStatus()["Device registered:\t"]);
             Assert.Equal("12345", auth.FetchDealerNumber());
             Assert.Equal("07", auth.FetchOutletNumber());
             Assert.Equal("DE", auth.FetchCountry());

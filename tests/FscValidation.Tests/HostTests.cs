@@ -55,9 +55,24 @@ namespace FscValidation.Tests
             // Mono 6.8 now and then aborts (134) after Main has returned, while it aborts its own
             // net.pipe listener thread at shutdown ("type:ThreadAbortException").
             Assert.True(code == 0 || (code == 134 && output.Contains("type:ThreadAbortException")), output);
+
+            // A timeout that is not a number leaves the 1-hour default in force.
+            using (var host = Start("\"" + Path.GetTempPath() + "\" abc"))
+            {
+                string line;
+                try
+                {
+                    while ((line = host.StandardOutput.ReadLine()) != null && !line.Contains("Idle timeout:")) { }
+                }
+                finally
+                {
+                    if (!host.HasExited) Process.GetProcessById(host.Id).Kill();
+                }
+                Assert.Contains("Idle timeout: 3600000 ms", line);
+            }
         }
 
-        private static int Run(string arguments, out string output)
+        private static Process Start(string arguments)
         {
             var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IXVIVAN.BelviVex.FscValidation.Host.exe");
             var start = new ProcessStartInfo("mono", "\"" + exe + "\" " + arguments)
@@ -66,7 +81,12 @@ namespace FscValidation.Tests
                 WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory,
             };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            using (var process = Process.Start(start))
+            return Process.Start(start);
+        }
+
+        private static int Run(string arguments, out string output)
+        {
+            using (var process = Start(arguments))
             {
                 var stdout = process.StandardOutput.ReadToEndAsync();
                 var stderr = process.StandardError.ReadToEndAsync();

@@ -99,7 +99,7 @@ namespace PukDataObjects.Tests
         [Theory]
         [InlineData("MELRATIAProcessReport_V123_DE_de_2020_05.pdf", "V123/2020.05")]
         [InlineData("MELRATIAProcessReport_V123_O77_DE_de_2020_05.pdf", "V123/2020.05")]
-        [InlineData("MELRATIAProcessReport_V123_O77_BMW_DE_de_2020_05.pdf", "V123/2020.05")]
+        [InlineData("MELRATIAProcessReport_V123_O77_IXVIVAN_DE_de_2020_05.pdf", "V123/2020.05")]
         [InlineData("MELRATIAProcessReport_V123_DE_de_2020.pdf", "AdditionalDocuments")]
         public void ReportDistributionDirectoryPath_BuildsTargetFromFileName(string fileName, string expected)
         {

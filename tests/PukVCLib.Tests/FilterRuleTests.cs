@@ -8,14 +8,14 @@ namespace PukVCLib.Tests
     public class FilterRuleTests
     {
         [Theory]
-        [InlineData("bmw", "BMW", true)]
-        [InlineData("bm", "BMW", false)]
-        [InlineData("bm*", "BMW", true)]
-        [InlineData("bm*x", "BMW", true)]
-        [InlineData(@"B\*W", "B*W", true)]
-        [InlineData(@"B\*W", "BMW", false)]
-        [InlineData(@"B\**", "B*WX", true)]
-        [InlineData(@"B\**", "BMW", false)]
+        [InlineData("ixvivan", "IXVIVAN", true)]
+        [InlineData("ix", "IXVIVAN", false)]
+        [InlineData("ix*", "IXVIVAN", true)]
+        [InlineData("ix*x", "IXVIVAN", true)]
+        [InlineData(@"I\*N", "I*N", true)]
+        [InlineData(@"I\*N", "IXVIVAN", false)]
+        [InlineData(@"I\**", "I*NX", true)]
+        [InlineData(@"I\**", "IXVIVAN", false)]
         public void StringFilterUsesFirstUnescapedStarAsPrefixRule(string filterValue, string brand, bool matches)
         {
             var element = new VehicleCaseListElement { Brand = brand };

@@ -55,7 +55,7 @@ namespace PukVCLib.Tests
             bad.VehicleData.Vin = null;
             Assert.Equal("V510", Assert.Throws<PukVCException>(() => manager.StoreVehicleCase(bad)).ErrorCode);
 
-            var vehicleCase = NewCase(manager, "BMW", 2020);
+            var vehicleCase = NewCase(manager, "IXVIVAN", 2020);
             manager.StoreVehicleCase(vehicleCase);
             var fromDisk = manager.LoadVehicleCase(vehicleCase.VehicleCaseId);
             Assert.Equal(IpsTransferState.WaitingForTransfer, fromDisk.IpsTransferState);
@@ -66,7 +66,7 @@ namespace PukVCLib.Tests
             WaitUntilUploaded(ips, vehicleCase.VehicleCaseId);
             var fromIps = manager.LoadVehicleCase(vehicleCase.VehicleCaseId);
             Assert.Equal(IpsTransferState.Succcesful, fromIps.IpsTransferState);
-            Assert.Equal("BMW", fromIps.VehicleData.Brand);
+            Assert.Equal("IXVIVAN", fromIps.VehicleData.Brand);
             Assert.Equal("12345-01", fromIps.CreatorOutlet);
         }
 
@@ -76,7 +76,7 @@ namespace PukVCLib.Tests
             var ips = NewIps();
             var manager = Start(Url(ips));
             manager.StopDataTransfer();
-            var vehicleCase = NewCase(manager, "BMW", 2020);
+            var vehicleCase = NewCase(manager, "IXVIVAN", 2020);
             manager.StoreVehicleCase(vehicleCase);
             string source = NewDir();
             File.WriteAllText(Path.Combine(source, "report.txt"), "measured values");
@@ -102,16 +102,16 @@ namespace PukVCLib.Tests
             var ips = NewIps();
             var manager = Start(Url(ips));
             manager.ResumeDataTransfer();
-            var onIps = NewCase(manager, "BMW", 2020);
+            var onIps = NewCase(manager, "IXVIVAN", 2020);
             manager.StoreVehicleCase(onIps);
             WaitUntilUploaded(ips, onIps.VehicleCaseId);
             manager.StopDataTransfer();
-            var onDisk = NewCase(manager, "BMW", 2019);
+            var onDisk = NewCase(manager, "IXVIVAN", 2019);
             var other = NewCase(manager, "MINI", 2021);
             manager.StoreVehicleCase(onDisk);
             manager.StoreVehicleCase(other);
 
-            var list = manager.LoadBaseVehicleCases(new VehicleCaseStringFieldFilter(FilterField.Brand, "bm*"),
+            var list = manager.LoadBaseVehicleCases(new VehicleCaseStringFieldFilter(FilterField.Brand, "ix*"),
                 new VehicleCaseSortDescriptor(FilterField.LastModified), onlyLocal: true);
             Assert.Equal(new[] { onDisk.VehicleCaseId, onIps.VehicleCaseId }, list.Select(c => c.VehicleCaseId));
             Assert.Equal(new[] { IpsTransferState.WaitingForTransfer, IpsTransferState.Succcesful }, list.Select(c => c.IpsTransferState).ToArray());
@@ -134,7 +134,7 @@ namespace PukVCLib.Tests
                 var ips = NewIps(version);
                 var manager = Start(Url(ips));
                 manager.ResumeDataTransfer();
-                var vehicleCase = NewCase(manager, "BMW", 2020);
+                var vehicleCase = NewCase(manager, "IXVIVAN", 2020);
                 manager.StoreVehicleCase(vehicleCase);
                 WaitUntilUploaded(ips, vehicleCase.VehicleCaseId);
                 var found = manager.LoadBaseVehicleCases(filter, null, onlyLocal: true).Select(c => c.VehicleCaseId);
@@ -153,7 +153,7 @@ namespace PukVCLib.Tests
             Assert.True(manager.IsDeleteVehicleCaseFileSupported());
             Assert.True(manager.IsIPSUpdateAvailable());
             manager.ResumeDataTransfer();
-            var vehicleCase = NewCase(manager, "BMW", 2020);
+            var vehicleCase = NewCase(manager, "IXVIVAN", 2020);
             manager.StoreVehicleCase(vehicleCase);
             WaitUntilUploaded(ips, vehicleCase.VehicleCaseId);
             Assert.Equal(vehicleCase.VehicleCaseId.ToString(), manager.LoadRelatedPukCaseInfos(Vin.EntireCode).Single().ReferencedGuid);
@@ -173,7 +173,7 @@ namespace PukVCLib.Tests
         {
             var offline = Start(ClosedUrl());
             offline.ResumeDataTransfer();
-            var first = NewCase(offline, "BMW", 2020);
+            var first = NewCase(offline, "IXVIVAN", 2020);
             offline.StoreVehicleCase(first);
             Assert.Equal(IpsOnlineState.Offline, offline.GetIpsOnlineState());
 
@@ -184,7 +184,7 @@ namespace PukVCLib.Tests
             Assert.Equal(IpsOnlineState.Online, manager.GetIpsOnlineState());
 
             manager.StopDataTransfer();
-            var second = NewCase(manager, "BMW", 2021);
+            var second = NewCase(manager, "IXVIVAN", 2021);
             manager.StoreVehicleCase(second);
             Thread.Sleep(1000);
             Assert.DoesNotContain(second.VehicleCaseId.ToString(), ips.CaseIds);
@@ -197,8 +197,8 @@ namespace PukVCLib.Tests
         public void CacheCleanup_RemovesEntriesOlderThanTheSetting()
         {
             var manager = Start(ClosedUrl());
-            var old = NewCase(manager, "BMW", 2020);
-            var recent = NewCase(manager, "BMW", 2021);
+            var old = NewCase(manager, "IXVIVAN", 2020);
+            var recent = NewCase(manager, "IXVIVAN", 2021);
             manager.StoreVehicleCase(old);
             manager.StoreVehicleCase(recent);
             foreach (string file in Directory.EnumerateFiles(dataDir, "*", SearchOption.AllDirectories).Where(f => f.Contains(old.VehicleCaseId.ToString())))
