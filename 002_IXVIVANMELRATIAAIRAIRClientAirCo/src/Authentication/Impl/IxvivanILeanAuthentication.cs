@@ -72,7 +72,11 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Authentication.Impl
                 // The container is replaced before the response is read, so cookies from an
                 // earlier sign-in are gone even if this request fails.
                 AirContext.Instance.CookieContainer = new CookieContainer();
-                var headerSetCookie = webReq.GetResponse().Headers["Set-Cookie"];
+                string headerSetCookie;
+                using (var webResponse = webReq.GetResponse())
+                {
+                    headerSetCookie = webResponse.Headers["Set-Cookie"];
+                }
 
                 // Cookies are stored only when the server sent Set-Cookie. They go both to the
                 // shared container for later stateful REST calls and to the WPF browser cookie
