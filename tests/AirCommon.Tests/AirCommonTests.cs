@@ -84,6 +84,7 @@ namespace AirCommon.Tests
                 { EndpointApplication.ServerOSBCert, ServerOsbCertConfig.Config },
                 { EndpointApplication.ServerOSBAirAdapter, ServerOsbAirAdapterConfig.Config },
             };
+            Assert.Equal(ServerOsbConfig.ServerOsbQa2Intranet, EndpointConfig.GetEnvironmentByName("QA (Intranet)", "DEFAULT", EndpointApplication.ServerOSB));
             foreach (var table in tables)
             {
                 Assert.Equal(table.Value["DEFAULT"][EndpointConfig.SgateEuropeEnv], EndpointConfig.GetEnvironmentByName(EndpointConfig.SgateEuropeEnv, "DEFAULT", table.Key));
