@@ -36,7 +36,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
 
             if (filter is VehicleCaseStringFieldFilter)
             {
-                if (property.PropertyType != typeof(string) && property.PropertyType.IsAssignableFrom(typeof(ICollection<string>)))
+                if (property.PropertyType != typeof(string) && !typeof(ICollection<string>).IsAssignableFrom(property.PropertyType))
                     throw new PukVCException(EventID.V204, "string", propertyName, property.PropertyType.Name);
             }
             else if (filter is VehicleCaseIntegerFieldFilter)
@@ -134,7 +134,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
             bool startsWith = indexOfWildcard != -1;
             string fullfilterString = UnescapeWildcardString(caseFilter.FilterValue);
 
-            if (propertyType.IsGenericType && typeof(ICollection<>).IsAssignableFrom(propertyType))
+            if (propertyType.IsGenericType && typeof(ICollection<string>).IsAssignableFrom(propertyType))
             {
                 return NotNullAndContainsString((ICollection<string>)property.GetValue(element, null), fullfilterString);      
             }
