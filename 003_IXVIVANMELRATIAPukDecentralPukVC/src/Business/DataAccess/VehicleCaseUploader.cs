@@ -79,7 +79,8 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
             // If a pass is already running, only a flag is set. Many triggers during one pass
             // collapse into a single extra pass, and that pass keeps the order of the trigger that
             // started the task.
-            if (IsRunning)
+            var task = currentTask;
+            if (task != null && !task.IsCompleted)
             {
                 requested = true;
             }
@@ -170,7 +171,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
                         interStoreWaitTime = VehicleCaseUploaderSettings.InterStoreWaitTime(ex);
                         UploadResultAction?.Invoke(stopwatch.ElapsedMilliseconds, ex);
                         // Anything other than cancellation ends the whole pass and faults the
-                        // task. IsRunning is then false, so the next trigger starts a new task.
+                        // task. The task is then completed, so the next trigger starts a new one.
                         throw;
                     }
                 }
