@@ -10,8 +10,8 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Locking
 {
     /// <summary>
     /// Holds a read or write lock on a ReaderWriterLockSlim that is shared, process-wide, by every
-    /// instance with the same name. Disposing releases it, and a timer disposes it after
-    /// lockBlockTimeout milliseconds.
+    /// instance with the same name. Disposing on the holding thread releases it, and a timer calls
+    /// Dispose after lockBlockTimeout milliseconds.
     /// </summary>
     internal class NamedReadWriteLocker : IDisposable
     {
@@ -98,8 +98,8 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Locking
             Monitor.Exit(lockObject);
             Lock(locker, lockIdentifier, fileLockType, millisWaitTime);
 
-            // The timer starts only after the lock is held. It fires once and disposes this
-            // instance, which releases the lock even if the caller never does.
+            // The timer starts only after the lock is held. It fires once and calls Dispose, which
+            // releases the lock only on the thread that holds it.
             timeoutTimer = new Timer(TimeOut, null, lockBlockTimeout, Timeout.Infinite);
         }
 
@@ -137,6 +137,12 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Locking
                 return;
 
             Monitor.Enter(lockObject);
+            if (!locker.IsWriteLockHeld && !locker.IsReadLockHeld)
+            {
+                // Not held on this thread, so leave it to the holder's own Dispose.
+                Monitor.Exit(lockObject);
+                return;
+            }
             disposedValue = true;
             // Disables the timer so it does not fire after disposal.
             timeoutTimer.Change(-1, -1);
