@@ -95,7 +95,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
         {
             return new DataObjects.DiagnosisRelevanceInfo()
             {
-                Exceptions = CreateVFCs(diagnosisRelevanceInfo.Exceptions),
+                Exceptions = diagnosisRelevanceInfo.Exceptions == null ? new Collection<VFC>() : CreateVFCs(diagnosisRelevanceInfo.Exceptions),
                 ExceptionSubTitle = diagnosisRelevanceInfo.ExceptionSubTitle,
                 ExceptionTitle = diagnosisRelevanceInfo.ExceptionTitle,
                 RelevanceHint = diagnosisRelevanceInfo.RelevanceHint,
