@@ -93,14 +93,19 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib
         {
             try
             {
+                // A null or empty filesList means all files of the case.
+                if (filesList == null || filesList.Length == 0)
+                {
+                    filesList = vehicleCase.VehicleCaseFiles.Select(f => f.FileName).ToArray();
+                }
+
                 // The case id is passed as Guid.ToString() in its default "D" form, and
                 // VehicleData.Vin must be set. Files found on disk are written into the target
                 // directory before the counts are compared.
                 var vc_files = LoadVehicleCaseFilesFromDisk(vehicleCase.VehicleCaseId.ToString(),vehicleCase.VehicleData.Vin.EntireCode, filesList, localTargetDirectoryPath);
                 
                 // Disk copies are used only when the entry counts match. On any shortfall, the
-                // whole filesList goes to the server load, not just the missing names. An empty
-                // filesList gives 0 == 0 and returns an empty list without a server call.
+                // whole filesList goes to the server load, not just the missing names.
                 if (vc_files.Count() == filesList.Count())
                 {
                     return vc_files.ToList();

@@ -94,6 +94,8 @@ namespace PukVCLib.Tests
             string fromIps = NewDir();
             var ipsUris = manager.LoadVehicleCaseFiles(loaded, new[] { "report.txt" }, new Uri(fromIps + "/"));
             Assert.Equal("measured values", File.ReadAllText(ipsUris.Single().LocalPath));
+            var allUris = manager.LoadVehicleCaseFiles(loaded, new string[0], new Uri(NewDir() + "/"));
+            Assert.Equal("measured values", File.ReadAllText(allUris.Single().LocalPath));
         }
 
         [Fact]
