@@ -202,7 +202,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib
             }
 
             IEnumerable<BaseVehicleCase> casesFromDisk = taskCasesFromDisk.Result.Select(
-                    f => VehicleCaseFactories.CreateBaseVehicleCase(f.VehicleCaseListElement, GetIpsTransferState(f.VehicleCaseError)));
+                    f => VehicleCaseFactories.CreateBaseVehicleCase(f.VehicleCaseListElement, GetIpsTransferState(f.VehicleCaseError))).ToList();
             SetVehicleCaseFilesIpsTransferState(casesFromDisk);
 
             // A faulted IPS task reaches here only when its failure was a health check exception.
