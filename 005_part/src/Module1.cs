@@ -1905,7 +1905,7 @@ internal partial class Module1
                         written = target;
                         target++;
                     }
-                    while (written <= last);
+                    while (written < last);
 
                     *ergebnis = length;
                     return 0;
