@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
@@ -31,9 +32,12 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices.Faultcodes
         public string FaultcodeTypeAsString
         {
             get { return FaultcodeType.ToString(); }
-            // Ignores input, so after deserialization FaultcodeType stays CONTROL_DEVICE, its zero
-            // value.
-            set { }
+            // A missing value leaves FaultcodeType at CONTROL_DEVICE, its zero value.
+            set
+            {
+                if (value != null)
+                    FaultcodeType = (FaultcodeType)Enum.Parse(typeof(FaultcodeType), value, true);
+            }
         }
 
         [DataMember(Name = "code")]
@@ -87,7 +91,12 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices.Faultcodes
             // Null when no visibility is set, so null is written; otherwise the member name, such
             // as SUPPRESS.
             get { return FaultcodeVisibility.HasValue ? FaultcodeVisibility.ToString() : null; }
-            set { }
+            set
+            {
+                FaultcodeVisibility = value == null
+                    ? (FaultcodeVisibility?)null
+                    : (FaultcodeVisibility)Enum.Parse(typeof(FaultcodeVisibility), value, true);
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
