@@ -111,9 +111,9 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices
             get
             {
                 var result = string.Empty;
-                // FB must not be null here, since ToList throws on null, and IsEmpty reads this
-                // property too.
-                var fbList = FB.ToList();
+                // A null FB, as after deserialization without fB, gives an empty string; IsEmpty
+                // reads this property too.
+                var fbList = FB != null ? FB.ToList() : new List<string>();
                 result += string.Join(",", fbList);
                 return result;
             }
