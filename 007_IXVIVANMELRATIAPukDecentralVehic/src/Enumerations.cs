@@ -130,15 +130,15 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData
     [DataContract]
     public enum FbmTransferState
     {
-        [DataMember]
+        [EnumMember]
         Unknown,
-        [DataMember]
+        [EnumMember]
         WaitingForTransfer,
-        [DataMember]
+        [EnumMember]
         Transferring,
-        [DataMember]
+        [EnumMember]
         Successful,
-        [DataMember]
+        [EnumMember]
         Error,
     }
 }
