@@ -63,7 +63,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData
         /// </value>
         internal Collection<VehicleCaseFile> VehicleCaseFilesList
         {
-            get { return this.vehicleCaseFiles; }
+            get { return this.vehicleCaseFiles ?? (this.vehicleCaseFiles = new Collection<VehicleCaseFile>()); }
             // A null assignment is replaced by an empty collection. Any other collection is kept
             // by reference, not copied.
             set { this.vehicleCaseFiles = value ?? new Collection<VehicleCaseFile>(); }
@@ -81,7 +81,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData
             // change the case. The items are shared, so edits to a file entry do show in the case.
             // Change which files belong to the case through AddVehicleCaseFile or
             // VehicleCaseFilesList.
-            get { return new Collection<VehicleCaseFile>(this.vehicleCaseFiles); }
+            get { return new Collection<VehicleCaseFile>(this.VehicleCaseFilesList); }
         }
 
         /// <summary>
