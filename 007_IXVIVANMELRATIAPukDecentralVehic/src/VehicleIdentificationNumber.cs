@@ -303,13 +303,14 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData
         }
 
         /// <summary>
-        /// The serializer does not run field initializers. This resets faultConditions to an empty
-        /// collection, so it is not left null when the payload omits FaultConditions.
+        /// The serializer does not run field initializers. This resets both condition lists to
+        /// empty collections, so neither is left null when the payload omits it.
         /// </summary>
         [OnDeserializing]
         private void SetDefaultValues(StreamingContext streaming)
         {
             this.faultConditions = new System.Collections.ObjectModel.Collection<string>();
+            this.faultConditionsExt = new System.Collections.ObjectModel.Collection<CodedItem>();
         }
 
         /// <summary>
