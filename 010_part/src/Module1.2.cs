@@ -643,7 +643,7 @@ internal partial class Module1
 
             // The table at pKb+20 holds 256 pointers, one per diagnostic address.
             kmmDiagAddrDataTag* diagAddrData = *(kmmDiagAddrDataTag**)((byte*)pKb + 20 + diag_addr * 4);
-            if (kmmIsSignalDependentWithAddr(pEcu, diagAddrData) != 0)
+            if (diagAddrData != null && kmmIsSignalDependentWithAddr(pEcu, diagAddrData) != 0)
             {
                 cluster_element = (kmmClusterElement*)@new(8u);
                 if (cluster_element != null)
