@@ -148,7 +148,10 @@ namespace msclr.interop
 			if (disposing)
 			{
 				if (_ip != IntPtr.Zero)
+				{
 					Marshal.FreeHGlobal(_ip);
+					_ip = IntPtr.Zero;
+				}
 			}
 			else
 			{
