@@ -148,7 +148,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Util
 
                     var prefix = first ? " " : "                hashCode = (hashCode*397) ^ ";
 
-                    if (IsNumber(type) || type.IsEnum)
+                    if ((IsNumber(type) || type.IsEnum) && !IsNullable(type))
                     {
                         // Inside the generated unchecked block, the int cast keeps only the low 32
                         // bits of wider numbers.
