@@ -132,7 +132,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Util
 
         private static Version version4120 = new Version("4.1.2.0");
 
-        private static Version version4130 = new Version("4.3.0.0");
+        private static Version version4130 = new Version("4.1.3.0");
 
         private static Version version4400 = new Version("4.4.0.0");
 
