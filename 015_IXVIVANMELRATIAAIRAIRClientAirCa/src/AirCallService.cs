@@ -16,8 +16,8 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices
     public abstract class AirCallService : IAirCallService
     {
         internal readonly IAirRestClient AirRestClient;
-        private static readonly Regex DistributionPartnerNumberRegex = new Regex(@"\d{5}");
-        private static readonly Regex OutletNumberRegex = new Regex(@"\d{2}");
+        private static readonly Regex DistributionPartnerNumberRegex = new Regex(@"^\d{5}\z");
+        private static readonly Regex OutletNumberRegex = new Regex(@"^\d{2}\z");
 
         /// <summary>
         /// Builds the REST client from the communication service. The internal overload lets
