@@ -79,7 +79,10 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common.Impl
                 // HttpWebRequest throws this for 4xx and 5xx statuses and for calls with no
                 // response at all. The exception text, not the response body, is passed on; with
                 // no response there is no status code.
-                throw GetExceptionByStatusCode(ExtractStatusCode(webException), webException.Message);
+                using (webException.Response)
+                {
+                    throw GetExceptionByStatusCode(ExtractStatusCode(webException), webException.Message);
+                }
             }
         }
 
@@ -233,7 +236,10 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common.Impl
             }
             catch (WebException webException)
             {
-                throw GetExceptionByStatusCode(ExtractStatusCode(webException), webException.Message);
+                using (webException.Response)
+                {
+                    throw GetExceptionByStatusCode(ExtractStatusCode(webException), webException.Message);
+                }
             }
         }
 
