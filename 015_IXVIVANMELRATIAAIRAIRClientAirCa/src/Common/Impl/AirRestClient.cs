@@ -103,8 +103,9 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common.Impl
         /// <summary>
         /// Appends each parameter as "&amp;key=value" after the existing query. UriBuilder.Query
         /// starts with '?', which Substring(1) drops. Example: "?a=1" plus
-        /// {MAINTENANCE_SCHEDULE_ID: 7} gives "?a=1&amp;MAINTENANCE_SCHEDULE_ID=7". With no
-        /// parameters, the URI is returned unchanged.
+        /// {MAINTENANCE_SCHEDULE_ID: 7} gives "?a=1&amp;MAINTENANCE_SCHEDULE_ID=7". Without an
+        /// existing query the leading '&amp;' is dropped. With no parameters, the URI is returned
+        /// unchanged.
         /// </summary>
         private Uri EnrichUri(Uri initialUri, Dictionary<string, string> parameters)
         {
@@ -118,7 +119,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common.Impl
             if (!string.IsNullOrEmpty(additionalUriPart))
             {
                 UriBuilder builder = new UriBuilder(initialUri);
-                builder.Query = builder.Query.Substring(1) + additionalUriPart;
+                builder.Query = builder.Query.Length > 1 ? builder.Query.Substring(1) + additionalUriPart : additionalUriPart.Substring(1);
                 requestUri = builder.Uri;
             }
 
