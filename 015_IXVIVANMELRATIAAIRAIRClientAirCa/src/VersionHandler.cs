@@ -48,10 +48,11 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices
             }
             catch (CallServiceException)
             {
+                return version;
             }
 
-            // Absolute expiry. A server upgrade is seen at most 12 hours later, and a cached
-            // fallback also lasts 12 hours.
+            // Absolute expiry. A server upgrade is seen at most 12 hours later. A failed call is
+            // not cached, so the next check asks the server again.
             cache.Set(ServerVersionCacheEntryKey, version, DateTimeOffset.Now.AddHours(UpdateIntervalInHours));
 
             return version;

@@ -24,6 +24,7 @@ namespace AirCallServices.Tests
         public const string Vin2 = "WBAXY98765ZZ11111";
         private const string CurrentEnv = "AIR stand-in";
         private const string OldEnv = "AIR stand-in (old)";
+        private const string DownEnv = "AIR stand-in (down)";
 
         private readonly StubAirServer _current;
         private readonly StubAirServer _old;
@@ -43,16 +44,21 @@ namespace AirCallServices.Tests
             File.WriteAllText(Path.Combine(config, "Environments.xml"),
                 "<EndpointCollection>" +
                 Endpoint(CurrentEnv, _current.BaseUrl) + Endpoint(OldEnv, _old.BaseUrl) +
+                Endpoint(DownEnv, "http://127.0.0.1:" + FreePort() + "/air/") +
                 "</EndpointCollection>");
             Environment.SetEnvironmentVariable("ISPIDATA", _ispiData);
 
             Current = Communication(CurrentEnv);
             Old = Communication(OldEnv);
+            Down = Communication(DownEnv);
         }
 
         public ICommunicationService Current { get; }
 
         public ICommunicationService Old { get; }
+
+        /// <summary>An environment where no server listens.</summary>
+        public ICommunicationService Down { get; }
 
         /// <summary>The server version is cached process-wide by the client; tests start without it.</summary>
         public static void ForgetServerVersion()

@@ -29,6 +29,8 @@ namespace AirCallServices.Tests
         [Fact]
         public void AirVersionAndGatesOnACurrentServer()
         {
+            // a failed version call is not kept for later calls
+            Assert.False(new VehicleService(_air.Down).IsGetVehicleCoreDataSupported());
             Assert.Equal("6.0.0.0", new CommonCallServices(_air.Current).GetAirVersion().AirVersion);
             Assert.True(new VehicleService(_air.Current).IsGetVehicleCoreDataSupported());
             Assert.True(new CommercialServices(_air.Current).IsGetVfcForCheckControlCodeSupported());
