@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
@@ -36,15 +37,18 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices
 
         /// <summary>
         /// DataContractSerializer still handles this private member. It writes the enum member
-        /// name, not its Description, and the empty setter drops the value on read, so
-        /// FaultIndicationType stays at FO_K.
+        /// name, not its Description; a missing value leaves FaultIndicationType at FO_K.
         /// </summary>
         [DataMember(Name = "type")]
         [XmlIgnore]
         private string TypeString
         {
             get { return FaultIndicationType.ToString(); }
-            set { }
+            set
+            {
+                if (value != null)
+                    FaultIndicationType = (VfcFaultIndicationType)Enum.Parse(typeof(VfcFaultIndicationType), value, true);
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
