@@ -141,7 +141,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common
         /// </summary>
         [IntegerValidator(
             MinValue = -1,
-            MaxValue = 2147483647,
+            MaxValue = int.MaxValue,
             ExcludeRange = false)]
         public int MaxIdleTime
         {
@@ -159,7 +159,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common
         /// </summary>
         [IntegerValidator(
             MinValue = 0,
-            MaxValue = 2147483647,
+            MaxValue = int.MaxValue,
             ExcludeRange = false)]
         public int KeepAliveTime
         {
@@ -177,7 +177,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common
         /// </summary>
         [IntegerValidator(
             MinValue = 0,
-            MaxValue = 2147483647,
+            MaxValue = int.MaxValue,
             ExcludeRange = false)]
         public int KeepAliveInterval
         {
