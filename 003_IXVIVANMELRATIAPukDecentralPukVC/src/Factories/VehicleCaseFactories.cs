@@ -257,7 +257,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
         EngineeringSeries = ipsVehicleCase.VehicleData.EngineeringSeries,
         FirstRegistrationDate = ipsVehicleCase.VehicleData.FirstRegistrationDate,
         GearboxNumber = ipsVehicleCase.VehicleData.GearboxNumber,
-        LastOdometerReading = !ipsVehicleCase.VehicleData.LastOdometerReading.HasValue ? (decimal?)null : ipsVehicleCase.VehicleData.LastOdometerReading,
+        LastOdometerReading = ipsVehicleCase.VehicleData.LastOdometerReading,
         ManufacturingDate = ipsVehicleCase.VehicleData.ManufacturingDate,
         ModelMonth = ipsVehicleCase.VehicleData.ModelMonth == null ? (byte?)null : (byte)ipsVehicleCase.VehicleData.ModelMonth,
         ModelYear = ipsVehicleCase.VehicleData.ModelYear == null ? (ushort?)null : (ushort)ipsVehicleCase.VehicleData.ModelYear,
