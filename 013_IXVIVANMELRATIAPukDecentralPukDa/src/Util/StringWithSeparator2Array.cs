@@ -26,8 +26,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Util
                 return null;
             }
 
-            string returnValue = string.Join(separatorString.First(), value);
-            return returnValue;
+            return string.Join(separatorString.First(), value);
         }
 
     }

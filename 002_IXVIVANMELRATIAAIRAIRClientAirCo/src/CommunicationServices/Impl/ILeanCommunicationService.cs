@@ -104,8 +104,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.CommunicationServices.Impl
             var langResolver = new LocaleResolver();
             var requestedLanguage = LanguageSingleton.Instance.CultureInfo?.Name;
             var commonServiceLanguage = _commonService.Language();
-            var resolvedLocale = langResolver.Resolve(requestedLanguage, commonServiceLanguage);
-            return resolvedLocale;
+            return langResolver.Resolve(requestedLanguage, commonServiceLanguage);
         }
 
         /// <summary>

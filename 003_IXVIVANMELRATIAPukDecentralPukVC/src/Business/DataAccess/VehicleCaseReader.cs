@@ -137,8 +137,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
                 return new List<VehicleCaseFileOperation>();
             }
 
-            IEnumerable<VehicleCaseFileOperation> operations = accessor.GetVehicleCaseFiles();
-            return operations;
+            return accessor.GetVehicleCaseFiles();
         }
 
         /// <summary>
