@@ -143,10 +143,10 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib
                     // Content is copied through DecompressingStream into the new file. Both using
                     // blocks close before the Uri is added, so each returned path points to a
                     // finished file.
-                    using (var reader = new DecompressingStream(File.Create(path)))
+                    using (var targetFile = new DecompressingStream(File.Create(path)))
                     using (var downloadedFileContentStream = file.GetVehicleCaseFile() )
                     {
-                        downloadedFileContentStream.Stream.CopyTo(reader);
+                        downloadedFileContentStream.Stream.CopyTo(targetFile);
                     }
                     uris.Add(new Uri(path));
                 }

@@ -109,9 +109,9 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
         /// <param name="vehicleCaseProvider">The local provider</param>
         /// <param name="localIpsClient">The local client</param>
         /// <param name="cancelToken">Used stopping the work</param>
-        /// <param name="newestFist">If to begin uploading the newest local VC first the default is the opposite</param>
+        /// <param name="newestFirst">If to begin uploading the newest local VC first the default is the opposite</param>
         private void RunSendFiles(IVehicleCaseProvider vehicleCaseProvider, RestVehicleCaseClient localIpsClient,
-            CancellationToken cancelToken, bool newestFist)
+            CancellationToken cancelToken, bool newestFirst)
         {
             logger.Log(EventID.P602);
             try
@@ -129,7 +129,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
                 // Records carrying an error marker are skipped, so they stay on disk and are never
                 // sent again.
                 foreach (var operation in
-                    vehicleCaseProvider.GetItems(newestFist, false).Where(a => !a.HasVehicleCaseError))
+                    vehicleCaseProvider.GetItems(newestFirst, false).Where(a => !a.HasVehicleCaseError))
                 {
                     // The wait uses the spacing computed from the previous record, and
                     // InterStoreWaitTime(0) before the first. The sleep does not watch the token,
