@@ -15,14 +15,11 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices.Validators
         public bool Validate(IEnumerable<VfcFaultIndication> vfcCodes, Collection<string> accumulatedErrorMessages, bool accumulateErrors)
         {
             var failed = false;
-            var failedCodeLine = 0;
             CheckErrorMessagesList(accumulatedErrorMessages, accumulateErrors);
 
-            foreach (var temp in vfcCodes)
+            foreach (var faultIndication in vfcCodes)
             {
-                failedCodeLine = failedCodeLine + 1;
-
-                if (!singleValueValidator.ValidateSingleValue("[0-9]{5}", temp.Code, "Code", accumulatedErrorMessages, accumulateErrors))
+                if (!singleValueValidator.ValidateSingleValue("[0-9]{5}", faultIndication.Code, "Code", accumulatedErrorMessages, accumulateErrors))
                 {
                     failed = true;
                 }
