@@ -76,7 +76,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices
         Detail_Page,
 
         /// <summary>
-        /// Navigation goal to set the MELRATIA_A_NAVIGATE to measures page, selecting the node by DTC or VFC (EnHost 34746)
+        /// Navigation goal to set the MELRATIA_A_NAVIGATE to measures page, selecting the node by DTC or VFC
         /// </summary>
         Measures_DTC_Or_VFC
     }

@@ -11,7 +11,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices
     // own property name, so renaming a property means changing that string too. String fields
     // default to empty, while collections, guids, Uuid and MaintenanceScheduleConfig default to
     // null. NavigationGoal and CallingApplication store Empty and read it back as null.
-    [SuppressMessage("Sonar Cube", "S1221:PropertyChanged event should be used instead of add_PropertyChanged", Justification = "Because it's suppressed already before... and so be warrent it's also suppressed once more... YAYAY")]
+    [SuppressMessage("SonarQube", "S1221:PropertyChanged event should be used instead of add_PropertyChanged", Justification = "Because it's suppressed already before... and so be warrent it's also suppressed once more... YAYAY")]
     [SuppressMessage("Microsoft.Naming", "CA1716:IdentifiersShouldNotMatchKeywords", MessageId = "Module", Justification = "Because it is not a reserved keyword for C#")]
     [SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "string", Justification = "Because it refers to the system language of the ISTA")]
     [SuppressMessage("Microsoft.Naming", "CA2227:CollectionPropertiesShouldBeReadOnly", MessageId = "Roles", Justification = "Because of the serializer that can't set a hashset")]

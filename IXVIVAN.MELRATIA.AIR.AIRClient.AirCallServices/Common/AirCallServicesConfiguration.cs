@@ -26,7 +26,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common
         private static readonly ConfigurationProperty _useTcpKeepAlive = new ConfigurationProperty("useTcpKeepAlive", typeof(bool), true, ConfigurationPropertyOptions.None);
 
         /// <summary>
-        /// With 263, the first keep-alive probe follows 30 s of silence and further probes come
+        /// With the 30000 ms defaults, the first keep-alive probe follows 30 s of silence and further probes come
         /// every 30 s.
         /// </summary>
         private static readonly ConfigurationProperty _keepAliveTime = new ConfigurationProperty("keepAliveTime", typeof(int), 30000, ConfigurationPropertyOptions.None);
