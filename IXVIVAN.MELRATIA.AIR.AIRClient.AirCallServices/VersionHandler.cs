@@ -36,11 +36,11 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices
             // requirement then compares as unsupported.
             version = new Version(0, 0, 0, 0);
 
-            var AirVersionCaller = new CommonCallServices(_restClient);
+            var airVersionCaller = new CommonCallServices(_restClient);
 
             try
             {
-                var versionResponse = AirVersionCaller.GetAirVersion();
+                var versionResponse = airVersionCaller.GetAirVersion();
                 if (versionResponse.AirVersion != null)
                 {
                     version = new Version(versionResponse.AirVersion);

@@ -110,12 +110,9 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices
         {
             get
             {
-                var result = string.Empty;
                 // A null FB, as after deserialization without fB, gives an empty string; IsEmpty
                 // reads this property too.
-                var fbList = FB != null ? FB.ToList() : new List<string>();
-                result += string.Join(",", fbList);
-                return result;
+                return string.Join(",", FB != null ? FB.ToList() : new List<string>());
             }
             // Splits on commas, drops empty pieces and collapses duplicates: "a,,b,a" gives a set
             // of a and b. A null value throws NullReferenceException. Joining the set back does

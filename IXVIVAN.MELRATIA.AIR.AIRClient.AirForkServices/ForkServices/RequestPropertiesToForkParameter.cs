@@ -77,9 +77,8 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices.ForkServices
             string processed = null;
             if (values != null && values.Count > 0)
             {
-                var value = values.ToList();
                 // For example, ["A", "B"] becomes "A,B". A null or empty collection stays null.
-                processed += string.Join(",", value);
+                processed = string.Join(",", values);
             }
             return processed;
         }
@@ -90,10 +89,10 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices.ForkServices
             {
                 // Entries reporting IsEmpty are dropped. If all are dropped the result is an empty
                 // string, which AddNotNull then skips.
-                var value = values.Where(vfcCode => !vfcCode.IsEmpty).ToList();
+                var nonEmptyCodes = values.Where(vfcCode => !vfcCode.IsEmpty).ToList();
                 var result = string.Empty;
-                if (value.Count > 0)
-                  result = JsonUtils.Serialise(value, true);
+                if (nonEmptyCodes.Count > 0)
+                  result = JsonUtils.Serialise(nonEmptyCodes, true);
                 return result;
             }
 

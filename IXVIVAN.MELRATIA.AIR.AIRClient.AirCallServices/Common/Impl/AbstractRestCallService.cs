@@ -165,8 +165,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common.Impl
             if (response.GetResponseStream() == null)
                 return string.Empty;
 
-            StreamReader reader = new StreamReader(response.GetResponseStream());
-            return reader.ReadToEnd();
+            return new StreamReader(response.GetResponseStream()).ReadToEnd();
         }
 
         private string ExtractErrorMessage(string fullErrorMessage)

@@ -87,16 +87,16 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common.Impl
         public IAirRequest ExecuteGetRequest(string path, Dictionary<string, string> headers, Dictionary<string, string> parameters)
         {
             Uri requestUri = communicationService.BuildUriForRequest(path);
-            Uri enrichUri = EnrichUri(requestUri, parameters);
-            AirCallServicesPoint.Initialize(enrichUri);
+            Uri enrichedUri = EnrichUri(requestUri, parameters);
+            AirCallServicesPoint.Initialize(enrichedUri);
 
-            HttpWebRequest request = (HttpWebRequest)communicationService.GetSecureWebRequest(enrichUri);
+            HttpWebRequest request = (HttpWebRequest)communicationService.GetSecureWebRequest(enrichedUri);
 
             request.Method = MethodGet;
             AddHeaders(request, headers);
 
             string conversationId = request.Headers.Get("X-Conversation-ID");
-            AirLogger.Info(string.Format(CultureInfo.InvariantCulture, "GET request to '{0}', conversation id: {1}", enrichUri, conversationId), EventId.AirRestGetRequest, LogState.Enabled, AirEventType.Information, AirEventCategory.None, AirEventSource.AirClient);
+            AirLogger.Info(string.Format(CultureInfo.InvariantCulture, "GET request to '{0}', conversation id: {1}", enrichedUri, conversationId), EventId.AirRestGetRequest, LogState.Enabled, AirEventType.Information, AirEventCategory.None, AirEventSource.AirClient);
             return new AirRequestWrapper(request);
         }
 

@@ -15,8 +15,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCallServices.Common.Impl
 
         private ContextSingleton()
         {
-            Guid guid = Guid.NewGuid();
-            _contextId = guid.ToString();
+            _contextId = Guid.NewGuid().ToString();
         }
 
         public string ContextId
