@@ -181,7 +181,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData
 
             // Entries are matched by exact, case-sensitive name. Adding the same name again
             // updates the existing entry instead of adding a duplicate.
-            VehicleCaseFile vehicleCaseFile = this.VehicleCaseFilesList.FirstOrDefault(pd => pd.FileName == fileName);
+            VehicleCaseFile vehicleCaseFile = this.VehicleCaseFilesList.FirstOrDefault(file => file.FileName == fileName);
 
             // The size stays 0 while no file exists at the combined path, so an entry can be
             // recorded before its file is written.

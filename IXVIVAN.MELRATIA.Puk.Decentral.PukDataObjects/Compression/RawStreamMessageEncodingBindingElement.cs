@@ -104,10 +104,10 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Compression
                     return this.inner.ReadMessage(stream, maxSizeOfHeaders, contentType);
                 }
 
-                MemoryStream bytes = new MemoryStream();
-                stream.CopyTo(bytes);
-                bytes.Position = 0;
-                return RawMessage(bytes);
+                MemoryStream body = new MemoryStream();
+                stream.CopyTo(body);
+                body.Position = 0;
+                return RawMessage(body);
             }
 
             /// <summary>

@@ -106,11 +106,11 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Util
             // inner sequences are skipped, but null items inside them are still yielded.
             var enumerable = source.Select(selector).Where(x => x != null);
 
-            foreach (var states in enumerable)
+            foreach (var innerSequence in enumerable)
             {
-                foreach (var state in states)
+                foreach (var item in innerSequence)
                 {
-                    yield return state;
+                    yield return item;
                 }
             }
         }

@@ -73,9 +73,9 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Util
 
                     // Every comparison but the last ends in " &&" and the last ends in ";". For
                     // example: "string.Equals(A, other.A) &&" then "       B == other.B;".
-                    var semiColon = last ? ";" : " &&";
+                    var terminator = last ? ";" : " &&";
 
-                    var type = prop.value.PropertyType;
+                    var propertyType = prop.value.PropertyType;
 
                     var prefix = first ? string.Empty : "       ";
 
@@ -83,27 +83,27 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Util
                     // Branch order matters. Strings come first, then Nullable before IsNumber,
                     // because IsNumber also matches nullable numbers like int?, which must use
                     // Nullable.Equals.
-                    if (type == typeof(string))
+                    if (propertyType == typeof(string))
                     {
-                        sb.AppendLine(string.Format("{0}string.Equals({1}, {2}){3}", prefix, propertyName, "other." + propertyName, semiColon));
+                        sb.AppendLine(string.Format("{0}string.Equals({1}, {2}){3}", prefix, propertyName, "other." + propertyName, terminator));
                     }
-                    else if (IsNullable(type))
+                    else if (IsNullable(propertyType))
                     {
-                        sb.AppendLine(string.Format("{0}Nullable.Equals({1}, {2}){3}", prefix, propertyName, "other." + propertyName, semiColon));
+                        sb.AppendLine(string.Format("{0}Nullable.Equals({1}, {2}){3}", prefix, propertyName, "other." + propertyName, terminator));
                     }
-                    else if (IsNumber(type))
+                    else if (IsNumber(propertyType))
                     {
-                        sb.AppendLine(string.Format("{0}{1} == {2}{3}", prefix, propertyName, "other." + propertyName, semiColon));
+                        sb.AppendLine(string.Format("{0}{1} == {2}{3}", prefix, propertyName, "other." + propertyName, terminator));
                     }
-                    else if (IsListType(type))
+                    else if (IsListType(propertyType))
                     {
                         // Arrays go through SafeSequenceEquals, so two nulls or two element-wise
                         // equal arrays match.
-                        sb.AppendLine(string.Format("{0}{1}.SafeSequenceEquals({2}){3}", prefix, propertyName, "other." + propertyName, semiColon));
+                        sb.AppendLine(string.Format("{0}{1}.SafeSequenceEquals({2}){3}", prefix, propertyName, "other." + propertyName, terminator));
                     }
                     else
                     {
-                        sb.AppendLine(string.Format("{0}Equals({1}, {2}){3}", prefix, propertyName, "other." + propertyName, semiColon));
+                        sb.AppendLine(string.Format("{0}Equals({1}, {2}){3}", prefix, propertyName, "other." + propertyName, terminator));
                     }
                 }
             }
@@ -141,20 +141,19 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukDataObjects.Util
                 {
                     var propertyName = prop.value.Name;
 
-                    bool last = prop.index == count - 1;
                     bool first = prop.index == 0;
 
-                    var type = prop.value.PropertyType;
+                    var propertyType = prop.value.PropertyType;
 
                     var prefix = first ? " " : "                hashCode = (hashCode*397) ^ ";
 
-                    if ((IsNumber(type) || type.IsEnum) && !IsNullable(type))
+                    if ((IsNumber(propertyType) || propertyType.IsEnum) && !IsNullable(propertyType))
                     {
                         // Inside the generated unchecked block, the int cast keeps only the low 32
                         // bits of wider numbers.
                         sb.AppendLine(string.Format("{0}(int) {1};", prefix, propertyName));
                     }
-                    else if (IsListType(type))
+                    else if (IsListType(propertyType))
                     {
                         sb.AppendLine(string.Format("{0}({1} != null ? {1}.SafeSequenceHashCode() : 0);", prefix, propertyName));
                     }

@@ -10,7 +10,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.Filtering
     class FilterFieldMapping
     {
        /// <summary>
-        /// This methode generate the filter field names dynamically out of the corresponding column names due to CR-260.                 
+        /// This method generates the filter field names dynamically out of the corresponding column names.                 
         /// </summary>
         /// <param name="field">The coressponsding filter field name.</param>
         /// <returns>The column name.</returns>

@@ -43,10 +43,10 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.RestInterface
         {
             while (true)
             {
-                int nCount = bufferStream.Read(buffer, offset, count);
-                if (nCount > 0)
+                int bytesRead = bufferStream.Read(buffer, offset, count);
+                if (bytesRead > 0)
                 {
-                    return nCount;
+                    return bytesRead;
                 }
 
                 if (inputStream == null)
@@ -58,9 +58,9 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.RestInterface
                 // data already handed out.
                 bufferStream.Position = 0;
 
-                nCount = inputStream.Read(tempBuffer, 0, tempBuffer.Length);
+                bytesRead = inputStream.Read(tempBuffer, 0, tempBuffer.Length);
 
-                if (nCount == 0)
+                if (bytesRead == 0)
                 {
                     inputStream.Close();
                     inputStream = null;
@@ -70,7 +70,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.RestInterface
                 }
                 else
                 {
-                    deflateStream.Write(tempBuffer, 0, nCount);
+                    deflateStream.Write(tempBuffer, 0, bytesRead);
                 }
 
                 // Truncates to just the bytes written in this round, then rewinds so the next pass
