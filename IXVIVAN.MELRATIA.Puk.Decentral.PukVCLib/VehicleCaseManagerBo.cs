@@ -284,32 +284,31 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib
             Type listType = typeof (BaseVehicleCase);
             const FilterField filterFieldTimeStamp = FilterField.LastModified;
             var defaultSortDescriptor = new VehicleCaseSortDescriptor(filterFieldTimeStamp, true);
-            VehicleCaseSortDescriptor descriptor = sortDescriptor;
             // Sort keys are read by reflection. A field name must match a public property of
             // BaseVehicleCase, or V205 is thrown.
-            PropertyInfo pInfoLevel2 = listType.GetProperty(defaultSortDescriptor.SortFieldName);
-            if (pInfoLevel2 == null)
+            PropertyInfo timestampProperty = listType.GetProperty(defaultSortDescriptor.SortFieldName);
+            if (timestampProperty == null)
             {
-                throw new PukVCException(EventID.V205, descriptor.SortFieldName);
+                throw new PukVCException(EventID.V205, sortDescriptor.SortFieldName);
             }
-            PropertyInfo pInfoLevel1 = null;
-            if ((descriptor != null) && (!string.IsNullOrEmpty(descriptor.SortFieldName)))
+            PropertyInfo sortProperty = null;
+            if ((sortDescriptor != null) && (!string.IsNullOrEmpty(sortDescriptor.SortFieldName)))
             {
-                pInfoLevel1 = listType.GetProperty(descriptor.SortFieldName);
-                if (pInfoLevel1 == null)
+                sortProperty = listType.GetProperty(sortDescriptor.SortFieldName);
+                if (sortProperty == null)
                 {
-                    throw new PukVCException(EventID.V205, descriptor.SortFieldName);
+                    throw new PukVCException(EventID.V205, sortDescriptor.SortFieldName);
                 }
             }
-            if ((descriptor != null) && (!string.IsNullOrEmpty(descriptor.SortFieldName)))
+            if ((sortDescriptor != null) && (!string.IsNullOrEmpty(sortDescriptor.SortFieldName)))
             {
-                if (descriptor.Descending)
+                if (sortDescriptor.Descending)
                 {
-                    return (!descriptor.SortFieldName.Equals(filterFieldTimeStamp) ? list.OrderByDescending(element => pInfoLevel1.GetValue(element, null)).ThenByDescending(elem => pInfoLevel2.GetValue(elem, null)) : list.OrderByDescending(element => pInfoLevel1.GetValue(element, null))).ToList();
+                    return (!sortDescriptor.SortFieldName.Equals(filterFieldTimeStamp) ? list.OrderByDescending(element => sortProperty.GetValue(element, null)).ThenByDescending(elem => timestampProperty.GetValue(elem, null)) : list.OrderByDescending(element => sortProperty.GetValue(element, null))).ToList();
                 }
-                return (!descriptor.SortFieldName.Equals(filterFieldTimeStamp) ? list.OrderBy(element => pInfoLevel1.GetValue(element, null)).ThenByDescending(elem => pInfoLevel2.GetValue(elem, null)) : list.OrderBy(element => pInfoLevel1.GetValue(element, null))).ToList();
+                return (!sortDescriptor.SortFieldName.Equals(filterFieldTimeStamp) ? list.OrderBy(element => sortProperty.GetValue(element, null)).ThenByDescending(elem => timestampProperty.GetValue(elem, null)) : list.OrderBy(element => sortProperty.GetValue(element, null))).ToList();
             }
-            return list.OrderByDescending(elem => pInfoLevel2.GetValue(elem, null)).ToList();
+            return list.OrderByDescending(elem => timestampProperty.GetValue(elem, null)).ToList();
         }
 
         /// <summary>

@@ -16,14 +16,14 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
         /// </summary>
         internal static ICollection<PukCaseInfo> CreatePukCaseInfos(IEnumerable<IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.PukCaseInfo> enumerable)
         {
-            return new Collection<PukCaseInfo>(enumerable.Select(info => CreatePukCaseInfos(info)).ToList());
+            return new Collection<PukCaseInfo>(enumerable.Select(info => CreatePukCaseInfo(info)).ToList());
         }
 
         /// <summary>
         /// A missing Jobs or RepairOverview collection becomes an empty collection, never null, so
         /// readers can enumerate without checks. Scalar fields are copied as they are.
         /// </summary>
-        private static PukCaseInfo CreatePukCaseInfos(IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.PukCaseInfo info)
+        private static PukCaseInfo CreatePukCaseInfo(IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.PukCaseInfo info)
         {
             PukCaseInfo pukCaseInfo = new PukCaseInfo()
             {
@@ -113,7 +113,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
         /// </summary>
         private static ICollection<Measure> CreateMeasures(ICollection<IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.Measure> collection)
         {
-            return new Collection<Measure>(collection.Select(j => CreateMeasure(j)).ToList());
+            return new Collection<Measure>(collection.Select(measure => CreateMeasure(measure)).ToList());
             
         }
 
@@ -151,7 +151,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
         /// </summary>
         private static ICollection<PositionInfo> CreatePositions(ICollection<IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.PositionInfo> collection)
         {
-            return new Collection<PositionInfo>(collection.Select(j => CreatePositionInfo(j)).ToList());
+            return new Collection<PositionInfo>(collection.Select(position => CreatePositionInfo(position)).ToList());
         }
 
         private static PositionInfo CreatePositionInfo(IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.PositionInfo j)
@@ -191,7 +191,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
 
         private static ICollection<VFC> CreateTechnicianStatements(ICollection<IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData.VFC> collection)
         {
-            return new Collection<VFC>(collection.Select(j => VehicleCaseFactories.CreateVFC(j)).ToList());
+            return new Collection<VFC>(collection.Select(vfc => VehicleCaseFactories.CreateVFC(vfc)).ToList());
         }
 
         /// <summary>

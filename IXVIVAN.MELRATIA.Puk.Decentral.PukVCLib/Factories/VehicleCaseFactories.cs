@@ -14,13 +14,13 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
   /// </summary>
   class VehicleCaseFactories
   {
-    internal static ICollection<BaseVehicleCase> CreateBaseVehicleCases(IEnumerable<VehicleCaseData.VehicleCaseListElement> enumerable)
+    internal static ICollection<BaseVehicleCase> CreateBaseVehicleCases(IEnumerable<VehicleCaseData.VehicleCaseListElement> listElements)
     {
       // Every element is marked Succcesful, regardless of its own TransferState. ToList runs the
       // conversion at once, so the first element that throws stops the call, and later changes to
       // the source do not reach the result.
       return new Collection<BaseVehicleCase>(
-        enumerable.Select((VehicleCaseData.VehicleCaseListElement ipsFile) => CreateBaseVehicleCase(ipsFile, IpsTransferState.Succcesful)).ToList());
+        listElements.Select((VehicleCaseData.VehicleCaseListElement listElement) => CreateBaseVehicleCase(listElement, IpsTransferState.Succcesful)).ToList());
     }
 
     /// <summary>
@@ -81,7 +81,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
         ModelMonth = (byte?)(listElement.ModelMonth ?? 0),
         ModelYear = (ushort?)(listElement.ModelYear ?? 0),
         PowerTrain = listElement.PowerTrain,
-        Prodart = (VehicleType)(listElement.VehicleType == null ? 0 : CreateVehicleType(listElement.VehicleType.Value)),
+        Prodart = listElement.VehicleType == null ? 0 : CreateVehicleType(listElement.VehicleType.Value),
         SalesDesignation = listElement.SalesDesignation,
         SeriesModel = listElement.SeriesModel,
         SteeringType = CreateSteeringType(listElement.Steering),
@@ -265,7 +265,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Factories
         OptionalEquipment = ipsVehicleCase.VehicleData.OptionalEquipment != null ? new Collection<string>(ipsVehicleCase.VehicleData.OptionalEquipment.Select(item => item.Code).ToList()) : new Collection<string>(),
         PaintCode = ipsVehicleCase.VehicleData.PaintCode,
         PowerTrain = ipsVehicleCase.VehicleData.PowerTrain,
-        Prodart = (VehicleType)(ipsVehicleCase.VehicleData.VehicleType == null ? 0 : CreateVehicleType(ipsVehicleCase.VehicleData.VehicleType.Value)),
+        Prodart = ipsVehicleCase.VehicleData.VehicleType == null ? 0 : CreateVehicleType(ipsVehicleCase.VehicleData.VehicleType.Value),
         SalesDesignation = ipsVehicleCase.VehicleData.SalesDesignation,
         SeriesModel = ipsVehicleCase.VehicleData.SeriesModel,
         SteeringType = CreateSteeringType(ipsVehicleCase.VehicleData.Steering),

@@ -21,16 +21,16 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
                 vehicleCaseContainer.VehicleCase.VehicleCaseFilesList.ToList();
             // Files are written or deleted before the case itself, so if a file step throws, this
             // call never writes the case. Files that are neither added nor deleted are skipped.
-            UploadVehicleCaseFiles(istaCaseId, vin, vcFiles.Where(f => f.IsAdded || f.IsDeleted));
+            WriteVehicleCaseFilesToDisk(istaCaseId, vin, vcFiles.Where(f => f.IsAdded || f.IsDeleted));
 
             var accessor = VehicleCaseDiskAccess.GetVehicleCaseAccess(vin, istaCaseId);
             accessor.WriteVehicleCase(vehicleCaseContainer);
         }
 
-        private void UploadVehicleCaseFiles(string istaCaseId, string vin,
-            IEnumerable<VehicleCaseData.VehicleCaseFile> uploadFiles)
+        private void WriteVehicleCaseFilesToDisk(string istaCaseId, string vin,
+            IEnumerable<VehicleCaseData.VehicleCaseFile> changedFiles)
         {
-            foreach (VehicleCaseData.VehicleCaseFile vcFile in uploadFiles)
+            foreach (VehicleCaseData.VehicleCaseFile vcFile in changedFiles)
             {
                 VehicleCaseDiskAccess accessor = VehicleCaseDiskAccess.GetVehicleCaseFileAccess(vin, istaCaseId,
                     vcFile.FileName);

@@ -21,10 +21,10 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
         {
             // The cutoff is local now minus the configured span, e.g. a 14-day span on the 20th
             // removes cases last written before the 6th.
-            DateTime twoWeeks = DateTime.Now.Add(-PukConfigurationManager.Instance.OfflineCacheCleanupTimeSpan);
+            DateTime cutoff = DateTime.Now.Add(-PukConfigurationManager.Instance.OfflineCacheCleanupTimeSpan);
             // Empty directories are included, and their modification date of MinValue is always
             // older than the cutoff.
-            var vehicleCasesToBeRemoved = VehicleCaseDiskProvider.DiskProvider.GetItems(false, true).Where(i => i.GetLastModificationDate() < twoWeeks);
+            var vehicleCasesToBeRemoved = VehicleCaseDiskProvider.DiskProvider.GetItems(false, true).Where(i => i.GetLastModificationDate() < cutoff);
             foreach (var vehicleCase in vehicleCasesToBeRemoved)
             {
                 // A false result is ignored, so a case that fails to delete stays until the next

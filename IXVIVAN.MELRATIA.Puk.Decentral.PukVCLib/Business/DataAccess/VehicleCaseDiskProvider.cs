@@ -52,13 +52,13 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
 
             List<VehicleCaseDiskAccessor> list = new List<VehicleCaseDiskAccessor>();
 
-            foreach (DirectoryInfo diDir in directories)
+            foreach (DirectoryInfo caseDirectory in directories)
             {
                 // Unless includeEmpty is set, VIN directories with no files are skipped;
                 // subdirectories do not count as content.
-                foreach (DirectoryInfo diFile in diDir.EnumerateDirectories().Where(dir => dir.EnumerateFiles().Any() || includeEmpty))
+                foreach (DirectoryInfo vinDirectory in caseDirectory.EnumerateDirectories().Where(dir => dir.EnumerateFiles().Any() || includeEmpty))
                 {
-                    list.Add(new VehicleCaseDiskAccessor(diDir.Name, diFile.Name, diFile.FullName));
+                    list.Add(new VehicleCaseDiskAccessor(caseDirectory.Name, vinDirectory.Name, vinDirectory.FullName));
                 }
             }
             // The list is fully built before returning, but each accessor reads its directory

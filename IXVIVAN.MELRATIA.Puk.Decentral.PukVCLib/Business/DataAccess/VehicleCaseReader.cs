@@ -51,10 +51,10 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
                 return null;
             }
 
-            VehicleCaseOperation fileOperation = accessor.GetVehicleCase();
+            VehicleCaseOperation vehicleCaseOperation = accessor.GetVehicleCase();
             // Reading the container can throw PukVCException, which is not caught here, unlike in
             // the listing.
-            return new VehicleCaseReaderVehicleCaseResult(fileOperation.GetVehicleCaseContainer().VehicleCase, accessor.HasVehicleCaseError);
+            return new VehicleCaseReaderVehicleCaseResult(vehicleCaseOperation.GetVehicleCaseContainer().VehicleCase, accessor.HasVehicleCaseError);
         }
 
         private IEnumerable<VehicleCaseReaderVehicleCaseListElementResult> GetVehicleCaseListElements()

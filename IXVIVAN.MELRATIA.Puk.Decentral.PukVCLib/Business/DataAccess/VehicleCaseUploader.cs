@@ -143,9 +143,9 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
                     try
                     {
                         var files = operation.GetVehicleCaseFiles();
-                        var lvc = operation.GetVehicleCase();
+                        var vehicleCaseOp = operation.GetVehicleCase();
                         // The count is the number of files plus one when a case record exists.
-                        logger.Log(EventID.P620, files.Count() + (lvc == null ? 0 : 1));
+                        logger.Log(EventID.P620, files.Count() + (vehicleCaseOp == null ? 0 : 1));
 
                         // All files are tried before the case record. A failed file is logged and
                         // skipped, so the case record is still sent.
@@ -156,7 +156,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
                         }
 
                         cancelToken.ThrowIfCancellationRequested();
-                        if (lvc != null) UploadVehicleCase(localIpsClient, operation, lvc);
+                        if (vehicleCaseOp != null) UploadVehicleCase(localIpsClient, operation, vehicleCaseOp);
 
                         stopwatch.Stop();
                         // The spacing to the next record is derived from how long this one took,
@@ -197,8 +197,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
             try
             {
                 logger.Log(EventID.P613, operation.IstaCaseId, operation.Vin);
-                var vc = vehicleCaseOp.GetVehicleCaseContainer();
-                localIpsClient.StoreVehicleCase(vc);
+                localIpsClient.StoreVehicleCase(vehicleCaseOp.GetVehicleCaseContainer());
                 localIpsResponseOk = true;
             }
             catch (PukVCException e)
@@ -243,12 +242,12 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
             {
                 // The returned stream holds the file lock. Disposing it at the end of the using
                 // releases that lock before the delete below takes its own.
-                var Stream = fileOperation.GetVehicleCaseFile();
+                var lockedFile = fileOperation.GetVehicleCaseFile();
                 logger.Log(EventID.P611, fileOperation.VehicleCaseFileName, operation.IstaCaseId, operation.Vin);
-                using (Stream)
+                using (lockedFile)
                 {
                     localIpsClient.StoreVehicleCaseFile(operation.IstaCaseId, operation.Vin,
-                        fileOperation.VehicleCaseFileName, Stream.Stream);
+                        fileOperation.VehicleCaseFileName, lockedFile.Stream);
                     localIpsResponseOk = true;
                 }
             }
@@ -257,10 +256,10 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
                 logger.Log(e);
                 logger.Log(EventID.P612, fileOperation.VehicleCaseFileName, e.Message);
             }
-            catch (PukVCException hce)
+            catch (PukVCException pukException)
             {
-                logger.Log(hce);
-                logger.Log(EventID.P612, fileOperation.VehicleCaseFileName, hce.Message);
+                logger.Log(pukException);
+                logger.Log(EventID.P612, fileOperation.VehicleCaseFileName, pukException.Message);
             }
 
 

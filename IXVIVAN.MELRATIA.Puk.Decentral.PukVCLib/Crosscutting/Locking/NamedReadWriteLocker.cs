@@ -145,7 +145,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Crosscutting.Locking
             }
             disposedValue = true;
             // Disables the timer so it does not fire after disposal.
-            timeoutTimer.Change(-1, -1);
+            timeoutTimer.Change(Timeout.Infinite, Timeout.Infinite);
             if (locker.IsWriteLockHeld)
             {
                 locker.ExitWriteLock();

@@ -29,7 +29,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
         /// This is the Winsock error code for a refused connection, compared with
         /// SocketException.ErrorCode.
         /// </summary>
-        private const int ERROR_CODE_CONNECTION_REFUSED = 10061;
+        private const int ERROR_CODE_CONNECTION_REFUSED = (int)System.Net.Sockets.SocketError.ConnectionRefused;
         private readonly IVehicleCaseService vehicleCaseRestService;
 
         private readonly IVehicleCaseStreamService vehicleCaseStreamingRestService;
@@ -78,13 +78,13 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
 
             // File transfers use their own endpoint below the base address with the suffix
             // /stream.
-            ChannelFactory<IVehicleCaseStreamService> result = new ChannelFactory<IVehicleCaseStreamService>(
+            ChannelFactory<IVehicleCaseStreamService> channelFactory = new ChannelFactory<IVehicleCaseStreamService>(
                 GZipMessageEncodingElement.GetStreamingBinding(),
                 new EndpointAddress(servicesBaseAddress + "/stream"));
 
-            result.Endpoint.Behaviors.Add(new RawStreamWebHttpBehavior());
+            channelFactory.Endpoint.Behaviors.Add(new RawStreamWebHttpBehavior());
 
-            return OpenChannel(result.CreateChannel());
+            return OpenChannel(channelFactory.CreateChannel());
         }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
         {
             CheckChannelAvailable();
 
-            Collection<Uri> vehicleCaseFileContainer = new Collection<Uri>();
+            Collection<Uri> downloadedFileUris = new Collection<Uri>();
             try
             {
                 // One streaming scope covers all downloads of this call.
@@ -337,7 +337,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
                 {
                     foreach (string fileName in filesList)
                     {
-                        this.StreamFile(localTargetDirectoryPath, vin, istaCaseId, vehicleCaseFileContainer, fileName);
+                        this.StreamFile(localTargetDirectoryPath, vin, istaCaseId, downloadedFileUris, fileName);
                     }
                 }
             }
@@ -350,14 +350,14 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
                 throw ParseTimeoutException(ex);
             }
 
-            return vehicleCaseFileContainer;
+            return downloadedFileUris;
         }
 
         private void StreamFile(
             Uri localTargetDirectoryPath,
             string vin,
             string istaCaseId,
-            Collection<Uri> vehicleCaseFileContainer,
+            Collection<Uri> downloadedFileUris,
             string fileName)
         {
             CheckChannelAvailable();
@@ -389,7 +389,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
 
                 // Access rights are set only after the file stream is closed.
                 GrantFullAccess(localFilePath);
-                vehicleCaseFileContainer.Add(new Uri(localFilePath));
+                downloadedFileUris.Add(new Uri(localFilePath));
             }
             catch (CommunicationException ex)
             {
@@ -401,7 +401,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess.Http
                     // add empty file so there is no exception at loading a vehicle case
                     File.CreateText(couldNotLoadFilePath).Close();
                     GrantFullAccess(couldNotLoadFilePath);
-                    vehicleCaseFileContainer.Add(new Uri(couldNotLoadFilePath));
+                    downloadedFileUris.Add(new Uri(couldNotLoadFilePath));
                 }
             }
         }
