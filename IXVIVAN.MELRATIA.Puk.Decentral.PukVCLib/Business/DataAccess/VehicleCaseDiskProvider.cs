@@ -27,7 +27,7 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
         /// <summary>
         /// Queries all <see cref="IstaCaseId"/> directories from the data directory and returns all <see cref="IVehicleCaseAccessor"/>s for the different vehicle cases with their vehicle case files.
         /// </summary>
-        /// <param name="newestFirst">true if decryption should start with newest vehicle cases, false if decryption should start with oldest vehicle cases</param>
+        /// <param name="newestFirst">true if the list should start with the newest vehicle cases, false if it should start with the oldest</param>
         /// <param name="includeEmpty">true if the returned list should also contain directory entries that are empty</param>
         /// <returns>A list of <see cref="IVehicleCaseAccessor"/> for each of the vehicle cases (and their files) in the offline cache</returns>
         public IEnumerable<IVehicleCaseAccessor> GetItems(bool newestFirst, bool includeEmpty = false)
