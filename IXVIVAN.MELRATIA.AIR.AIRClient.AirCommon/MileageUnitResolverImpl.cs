@@ -33,8 +33,8 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon
             if ("DEFAULT" == _settingsService.MileageUnit.ToUpperInvariant())
             {
                 // FetchCountry must return non-null, because ToUpperInvariant is called on it.
-                var cas = _commonServices.FetchCountry().ToUpperInvariant();
-                return "US" == cas || "GB" == cas;
+                var country = _commonServices.FetchCountry().ToUpperInvariant();
+                return "US" == country || "GB" == country;
             }
 
             return "MI" == _settingsService.MileageUnit.ToUpperInvariant();

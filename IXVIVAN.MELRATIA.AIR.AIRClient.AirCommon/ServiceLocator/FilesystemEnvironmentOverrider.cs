@@ -51,14 +51,14 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.ServiceLocator
         /// </summary>
         private OverrideEndpoint LoadOverrideData(string env, EndpointApplication application)
         {
-            var filename = Path.Combine(PathFactory.GetPath(PathType.Config), Filename);
+            var filePath = Path.Combine(PathFactory.GetPath(PathType.Config), Filename);
             StreamReader reader = null;
             try
             {
                 // With no file there is no override, and null is returned.
-                if (File.Exists(filename))
+                if (File.Exists(filePath))
                 {
-                    reader = new StreamReader(filename);
+                    reader = new StreamReader(filePath);
                     XmlSerializer serializer = new XmlSerializer(typeof(OverrideEndpoints));
                     OverrideEndpoints endpoints = (OverrideEndpoints)serializer.Deserialize(reader);
 

@@ -255,7 +255,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
             // Always 14 days. A file stamped 15 days ago at 10:00 is 14 days 14 hours before
             // midnight and is deleted; one stamped 14 days ago at 10:00 is 13 days 14 hours before
             // and is kept.
-            System.TimeSpan timeSpan = today - today.AddDays(-14);
+            System.TimeSpan retentionPeriod = today - today.AddDays(-14);
 
             // get all files which are named as our logs, and select all files which are older than 14 days
             // then delete them!
@@ -264,7 +264,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
                 .Where(file => filenameRegex.IsMatch(file))
                 .ToDictionary(file => file, file => GetDateTimeFromFilename(file, timeStampRegex))
                 .Where(
-                    kvp => today - kvp.Value > timeSpan)
+                    kvp => today - kvp.Value > retentionPeriod)
                 .Select(kvp => Path.Combine(logFilePath, kvp.Key))
                 .ToList();
 
@@ -284,13 +284,13 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
         {
             var time = DateTime.MaxValue;
             var regex = new Regex(timeStampRegex);
-            var m = regex.Match(fileName);
-            if (!m.Success)
+            var match = regex.Match(fileName);
+            if (!match.Success)
             {
                 return time;
             }
             DateTime result;
-            return DateTime.TryParseExact(m.Value, TimeStampFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out result) ? result : time;
+            return DateTime.TryParseExact(match.Value, TimeStampFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out result) ? result : time;
         }
 
         /// <summary>

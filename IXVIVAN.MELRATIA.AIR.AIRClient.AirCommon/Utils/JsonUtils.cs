@@ -45,8 +45,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
             using(var ms = new MemoryStream(Encoding.Unicode.GetBytes(json)))
             {
                 var ser = new DataContractJsonSerializer(obj.GetType(), GetJsonSerializerSettings(forceDateTimeToDate));
-                obj = (T)ser.ReadObject(ms);
-                return obj;
+                return (T)ser.ReadObject(ms);
             }
         }
 
@@ -84,12 +83,12 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
 
         private static DataContractJsonSerializerSettings GetJsonSerializerSettings(bool forceDateTimeToDate)
         {
-            DataContractJsonSerializerSettings baseSet = new DataContractJsonSerializerSettings();
+            DataContractJsonSerializerSettings settings = new DataContractJsonSerializerSettings();
             // With forceDateTimeToDate only the date part is written or read and the time of day
             // is dropped; en-US is fixed so output does not vary with the machine culture.
-            baseSet.DateTimeFormat =
+            settings.DateTimeFormat =
                 new System.Runtime.Serialization.DateTimeFormat(forceDateTimeToDate ? JSON_DATE_FORMAT : JSON_DATE_TIME_FORMAT, CultureInfo.GetCultureInfo("en-US"));
-            return baseSet;
+            return settings;
         }
     }
 }

@@ -6,7 +6,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
 {
     public static class StringUtils
     {
-        private static readonly Regex DigitsOnlyRegex = new Regex(@"[^\d]"); // matches everything except digits
+        private static readonly Regex NonDigitRegex = new Regex(@"[^\d]"); // matches everything except digits
 
         /// <summary>
         /// Extracts all digits from an string
@@ -14,7 +14,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
         public static string TrimNonDigits(this string value)
         {
             // In .NET, \d also matches non-ASCII Unicode digits, and those are kept.
-            return value == null ? null : DigitsOnlyRegex.Replace(value, string.Empty);
+            return value == null ? null : NonDigitRegex.Replace(value, string.Empty);
         }
 
         public static string Join(this IEnumerable<string> enumerable, string separator)

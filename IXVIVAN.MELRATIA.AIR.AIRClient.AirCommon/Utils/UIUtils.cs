@@ -68,10 +68,10 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
         return number.Value.ToString(CultureInfo.CurrentCulture);
       }
 
-      var formatedString = number.Value.ToString(CultureInfo.CurrentCulture);
+      var formattedString = number.Value.ToString(CultureInfo.CurrentCulture);
       // Fractions whose text is longer than five characters are truncated to the integer, for
       // example 1.23456 gives "1".
-      return formatedString.Length > 5 ? ((int)number.Value).ToString(CultureInfo.CurrentCulture) : formatedString;
+      return formattedString.Length > 5 ? ((int)number.Value).ToString(CultureInfo.CurrentCulture) : formattedString;
     }
   }
 }

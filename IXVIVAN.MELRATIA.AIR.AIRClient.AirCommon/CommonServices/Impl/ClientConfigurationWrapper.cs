@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using ConfigurationBasicBasic = IXVIVAN.iLean.CommonServices.Models.ConfigurationBasic;
+using ConfigurationBasicModel = IXVIVAN.iLean.CommonServices.Models.ConfigurationBasic;
 using OutletModel = IXVIVAN.iLean.CommonServices.Models.Outlet;
 using PackageRightModel = IXVIVAN.iLean.CommonServices.Models.PackageRight;
 
@@ -17,7 +17,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.CommonServices.Impl
         public IList<PackageRightModel> PackageRights { get; set; }
 
         [DataMember(Name = "configBasic")]
-        public ConfigurationBasicBasic ConfigBasic { get; set; }
+        public ConfigurationBasicModel ConfigBasic { get; set; }
 
         [DataMember(Name = "outlet")]
         public OutletModel Outlet { get; set; }

@@ -24,16 +24,16 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils.Togglz
 
         private ICollection<Feature> Load()
         {
-            var filename = Path.Combine(PathFactory.GetPath(PathType.Config), Filename);
+            var filePath = Path.Combine(PathFactory.GetPath(PathType.Config), Filename);
             // A missing file is a normal case and is not logged.
-            if (!File.Exists(filename))
+            if (!File.Exists(filePath))
             {
                 return new Collection<Feature>();
             }
             StreamReader reader = null;
             try
             {
-                reader = new StreamReader(filename);
+                reader = new StreamReader(filePath);
                 XmlSerializer serializer = new XmlSerializer(typeof(Features));
                 // The Features constructor ensures a non-null collection, so a root with no
                 // Feature elements yields a count of 0.
