@@ -121,9 +121,9 @@ namespace IXVIVAN.BelviVex.FscValidation.Host
 
                 Logger.DebugFormat(CultureInfo.InvariantCulture, "ClassPath: {0}", string.Join(";", classPathElements));
 
-                var wcfHost = new FscValidation(pathToJre, classPathElements);
+                var fscValidationService = new FscValidation(pathToJre, classPathElements);
 
-                using (var host = new ServiceHost(wcfHost, new Uri("net.pipe://localhost/FscValidationHost")))
+                using (var host = new ServiceHost(fscValidationService, new Uri("net.pipe://localhost/FscValidationHost")))
                 {
                     var endPoint = host.AddServiceEndpoint(typeof(IFscValidation), new NetNamedPipeBinding(), "FscValidation");
 
@@ -146,7 +146,7 @@ namespace IXVIVAN.BelviVex.FscValidation.Host
                     // keep the process alive.
                     Task.WaitAny(
                         Task.Factory.StartNew(clientTracker.WaitForIdleTimeout),
-                        Task.Factory.StartNew(wcfHost.WaitOnShutdownEvent));
+                        Task.Factory.StartNew(fscValidationService.WaitOnShutdownEvent));
 
                     host.Close();
                 }
