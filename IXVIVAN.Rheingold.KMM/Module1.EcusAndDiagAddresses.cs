@@ -164,11 +164,11 @@ internal partial class Module1
         int onlyEtRules)
     {
         kmmEtmRuleTag* best = null;
-        int findZB = *(int*)pEtmInfo;
-        if (0 < findZB)
+        int ruleCount = *(int*)pEtmInfo;
+        if (0 < ruleCount)
         {
             byte* entry = (byte*)pEtmInfo + 4;
-            uint remaining = (uint)findZB;
+            uint remaining = (uint)ruleCount;
             do
             {
                 if (*(int*)entry == zbNr)
@@ -663,15 +663,15 @@ internal partial class Module1
     internal static unsafe int kmmFreeCluster(
         kmmClusterElement* pCluster)
     {
-        kmmClusterElement* tempp = pCluster;
+        kmmClusterElement* element = pCluster;
         if (pCluster != null)
         {
             kmmClusterElement* next;
             do
             {
-                next = *(kmmClusterElement**)((byte*)tempp + 4);
-                delete((void*)tempp);
-                tempp = next;
+                next = *(kmmClusterElement**)((byte*)element + 4);
+                delete((void*)element);
+                element = next;
             }
             while (next != null);
         }

@@ -868,9 +868,9 @@ internal partial class Module1 {
     }
 
 /// <summary>
-/// Policy type ommit Addr
+/// Policy type omit Addr
 /// </summary>
-    internal static unsafe kmmEkWordPolicyTag* kmmNewEkWordOmmitAddr(kmmEkWordPolicyTag** ppFirstEkWordPolicy, uint nEkWord, short nDiagAddr)
+    internal static unsafe kmmEkWordPolicyTag* kmmNewEkWordOmitAddr(kmmEkWordPolicyTag** ppFirstEkWordPolicy, uint nEkWord, short nDiagAddr)
     {
         kmmEkWordPolicyTag* pPolicy = kmmNewEkWordPolicy(ppFirstEkWordPolicy, nEkWord);
         pPolicy->nPolicyType = 3;

@@ -729,8 +729,7 @@ unsafe partial class Module1
         {
             return result;
         }
-        result = kmmSetIntegrationLevel(&pOrder->goalLevel, pszGoalLevel, pJob, pIntegrationLevelVec);
-        return result;
+        return kmmSetIntegrationLevel(&pOrder->goalLevel, pszGoalLevel, pJob, pIntegrationLevelVec);
     }
 
     /// <summary>

@@ -138,7 +138,7 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe void kmmSetFlags(int bIgnoreIncompleteContext, int notUsedTimeKriterion, uint ulFilter,
+    internal static unsafe void kmmSetFlags(int bIgnoreIncompleteContext, int notUsedTimeCriterion, uint ulFilter,
         int availableFlashWays, int bedingtesCodieren, int swtLiefermedienFeld, int etkVerwendungNR)
     {
         if (kmmEnsureJob() == 0)
@@ -277,16 +277,16 @@ internal partial class Module1
 
     internal static unsafe int kmmGetFirstPlan(kmmPlanElementTag** ppPlan)
     {
-        int num;
+        int result;
         if (kmmEnsureJob() != 0)
         {
-            num = 0x3F6;
+            result = 0x3F6;
         }
         else
         {
-            num = kmmJobGetNextPlan(pJob_g, ppPlan);
+            result = kmmJobGetNextPlan(pJob_g, ppPlan);
         }
-        return num;
+        return result;
     }
 
     /// <summary>
@@ -528,36 +528,36 @@ internal partial class Module1
     internal static int kmmSelectFlashWay(uint ecuFlashFlags, uint availableFlashWays)
     {
         int retVal;
-        var tmp = (ecuFlashFlags & availableFlashWays);
+        var sharedFlashWays = (ecuFlashFlags & availableFlashWays);
 
-        if ((tmp & 4) != 0)
+        if ((sharedFlashWays & 4) != 0)
         {
             retVal = 4;
         }
-        else if ((tmp & 2) != 0)
+        else if ((sharedFlashWays & 2) != 0)
         {
             retVal = 2;
         }
 
-        else if ((tmp & 8) != 0)
+        else if ((sharedFlashWays & 8) != 0)
         {
             retVal = 8;
         }
-        else if ((tmp & 0x10) != 0)
+        else if ((sharedFlashWays & 0x10) != 0)
         {
             retVal = 0x10;
         }
-        else if ((tmp & 0x20) != 0)
+        else if ((sharedFlashWays & 0x20) != 0)
         {
             retVal = 0x20;
         }
-        else if ((tmp & 0x40) != 0)
+        else if ((sharedFlashWays & 0x40) != 0)
         {
             retVal = 0x40;
         }
         else
         {
-            if ((tmp & 1) != 0)
+            if ((sharedFlashWays & 1) != 0)
             {
                 retVal = 1;
             }
