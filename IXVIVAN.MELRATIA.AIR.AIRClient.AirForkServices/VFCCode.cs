@@ -112,7 +112,7 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirForkServices
             {
                 // A null FB, as after deserialization without fB, gives an empty string; IsEmpty
                 // reads this property too.
-                return string.Join(",", FB != null ? FB.ToList() : new List<string>());
+                return FB == null ? string.Empty : string.Join(",", FB);
             }
             // Splits on commas, drops empty pieces and collapses duplicates: "a,,b,a" gives a set
             // of a and b. A null value throws NullReferenceException. Joining the set back does
