@@ -138,14 +138,6 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.PukVCLib.Business.DataAccess
             {
                 return NotNullAndContainsString((ICollection<string>)property.GetValue(element, null), fullfilterString);      
             }
-            if (propertyType.IsGenericType && typeof(IList<>).IsAssignableFrom(propertyType))
-            {
-                return NotNullAndContainsString((IList<string>)property.GetValue(element, null), fullfilterString);
-            }
-            if (propertyType.IsGenericType && typeof(HashSet<string>).IsAssignableFrom(propertyType))
-            {
-                return NotNullAndContainsString((HashSet<string>)property.GetValue(element, null), fullfilterString);
-            }
             else
             {
                 var value = property.GetValue(element, null);
