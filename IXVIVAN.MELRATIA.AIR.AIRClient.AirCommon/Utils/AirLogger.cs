@@ -211,9 +211,6 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
         /// </summary>
         public static void InitLoggingFormat()
         {
-            //Configures log4net from log4net configuration file
-            XmlConfigurator.Configure();
-
             //Configure logging path and hostname
             string hostname = Dns.GetHostName();
             // CleanUpFiles rebuilds this same shape to find old logs, e.g. "<14-digit
@@ -229,6 +226,9 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils
             log4net.GlobalContext.Properties["AirClientLogLocation"] = Path.Combine( PathFactory.GetPath(PathType.Logs), logFile);
             // With NullText empty, a null status prints the same as the Running state.
             log4net.GlobalContext.Properties["ApplicationStatus"] = null;
+
+            //Configures log4net from log4net configuration file, after the properties it reads are set
+            XmlConfigurator.Configure();
         }
 
         /// <summary>

@@ -139,6 +139,15 @@ namespace AirCommon.Tests
             Assert.False(File.Exists(old));
             Assert.True(File.Exists(recent));
             Assert.True(File.Exists(other));
+
+            // the configured file appender opens the log file that InitLoggingFormat names
+            AirLogger.InitLoggingFormat();
+            AirLogger.Info("to file", EventId.AirStartup);
+            var appender = log4net.LogManager.GetRepository().GetAppenders().OfType<FileAppender>().Single();
+            var logFile = appender.File;
+            appender.Close();
+            Assert.Equal(log4net.GlobalContext.Properties["AirClientLogLocation"], logFile);
+            Assert.Contains("to file", File.ReadAllText(logFile));
         }
     }
 
