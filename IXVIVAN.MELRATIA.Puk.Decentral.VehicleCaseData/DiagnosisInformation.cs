@@ -199,17 +199,20 @@ namespace IXVIVAN.MELRATIA.Puk.Decentral.VehicleCaseData
             // DC which has been converted into a DTC is still present in the DC collection.
             HashSet<string> uniqueDTCGuids = new HashSet<string>();
 
+            Collection<DTC> uniqueDTCs = new Collection<DTC>();
             foreach (var oldDtcDefect in dtc)
             {
-                // DTCs with a null or empty Guid are not collected here, so they are left out of
-                // the rebuilt list entirely.
+                // DTCs with a null or empty Guid match no other DTC, so each is kept as it is.
                 if (!String.IsNullOrEmpty(oldDtcDefect.Guid))
                 {
                     uniqueDTCGuids.Add(oldDtcDefect.Guid);
                 }
+                else
+                {
+                    uniqueDTCs.Add(oldDtcDefect);
+                }
             }
 
-            Collection<DTC> uniqueDTCs = new Collection<DTC>();
             // For each Guid the last DTC carrying it wins. Entries G1(a), G2(b), G1(c) reduce to
             // the two entries b and c.
             foreach (var guid in uniqueDTCGuids)

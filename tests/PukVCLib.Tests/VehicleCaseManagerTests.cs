@@ -56,9 +56,17 @@ namespace PukVCLib.Tests
             Assert.Equal("V510", Assert.Throws<PukVCException>(() => manager.StoreVehicleCase(bad)).ErrorCode);
 
             var vehicleCase = NewCase(manager, "IXVIVAN", 2020);
+            vehicleCase.DiagnosisInformation = new DiagnosisInformation
+            {
+                DC = new List<string>(),
+                TechnicianStatement = new List<VFC>(),
+                DTC = new List<DTC> { new DTC { Guid = "G1", ExtendedCode = "a" }, new DTC { Guid = null, ExtendedCode = "b" }, new DTC { Guid = "G1", ExtendedCode = "c" } }
+            };
             manager.StoreVehicleCase(vehicleCase);
             var fromDisk = manager.LoadVehicleCase(vehicleCase.VehicleCaseId);
             Assert.Equal(IpsTransferState.WaitingForTransfer, fromDisk.IpsTransferState);
+            // the duplicate Guid is written once, the DTC without a Guid is kept
+            Assert.Equal(new[] { "b", "c" }, fromDisk.DiagnosisInformation.DTC.Select(d => d.ExtendedCode).OrderBy(c => c));
             Assert.Equal(Vin, fromDisk.VehicleData.Vin);
             Assert.True(fromDisk.IsLocal);
 
