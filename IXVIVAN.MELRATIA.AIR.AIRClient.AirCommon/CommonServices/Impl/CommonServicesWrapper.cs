@@ -10,7 +10,6 @@ using IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.Utils;
 using IXVIVAN.iLean.CommonServices.Exceptions;
 using IXVIVAN.iLean.CommonServices.Models;
 using IXVIVAN.iLean.CommonServices.Services;
-using log4net.Config;
 
 namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.CommonServices.Impl
 {
@@ -50,7 +49,6 @@ namespace IXVIVAN.MELRATIA.AIR.AIRClient.AirCommon.CommonServices.Impl
             // Only this constructor sets up log4net from the app config; the facade constructor
             // relies on the caller having done so.
             AirLogger.InitLoggingFormat();
-            XmlConfigurator.Configure();
             _service = CommonService.Instance;
         }
 
